@@ -1,4 +1,3 @@
-using APIFentaVia.ApiNotification.Control.Login;
 using APIFentaVia.Control.ApiNotification.Control;
 using APIFentaVia.Control.ApiNotification.Login;
 using APIFentaVia.Control.Class;

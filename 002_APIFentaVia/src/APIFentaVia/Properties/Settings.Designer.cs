@@ -12,5 +12,89 @@ namespace APIFentaVia.Properties {
                 return defaultInstance;
             }
         }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute(@"<?xml version=""1.0"" encoding=""utf-16""?><ArrayOfMessageModel xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance"" xmlns:xsd=""http://www.w3.org/2001/XMLSchema"" />")]
+        public global::System.Collections.Generic.List<global::APIFentaVia.Model.MessageModel> messageModels {
+            get {
+                return ((global::System.Collections.Generic.List<global::APIFentaVia.Model.MessageModel>)(this["messageModels"]));
+            }
+            set {
+                this["messageModels"] = value;
+            }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute(@"<?xml version=""1.0"" encoding=""utf-16""?><ArrayOfMessage xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance"" xmlns:xsd=""http://www.w3.org/2001/XMLSchema"" />")]
+        public global::System.Collections.Generic.List<global::APIFentaVia.Model.Message> messagesLogs {
+            get {
+                return ((global::System.Collections.Generic.List<global::APIFentaVia.Model.Message>)(this["messagesLogs"]));
+            }
+            set {
+                this["messagesLogs"] = value;
+            }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute(@"<?xml version=""1.0"" encoding=""utf-16""?><ArrayOfVariable xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance"" xmlns:xsd=""http://www.w3.org/2001/XMLSchema"" />")]
+        public global::System.Collections.Generic.List<global::APIFentaVia.Model.Variable> variables {
+            get {
+                return ((global::System.Collections.Generic.List<global::APIFentaVia.Model.Variable>)(this["variables"]));
+            }
+            set {
+                this["variables"] = value;
+            }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute(@"0")]
+        public int selectcampaigns {
+            get {
+                return ((int)(this["selectcampaigns"]));
+            }
+            set {
+                this["selectcampaigns"] = value;
+            }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute(@"-1")]
+        public int selectproject {
+            get {
+                return ((int)(this["selectproject"]));
+            }
+            set {
+                this["selectproject"] = value;
+            }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute(@"<?xml version=""1.0"" encoding=""utf-16""?><ArrayOfCampaign xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance"" xmlns:xsd=""http://www.w3.org/2001/XMLSchema"" />")]
+        public global::System.Collections.Generic.List<global::APIFentaVia.Model.Campaign> campaigns {
+            get {
+                return ((global::System.Collections.Generic.List<global::APIFentaVia.Model.Campaign>)(this["campaigns"]));
+            }
+            set {
+                this["campaigns"] = value;
+            }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute(@"https://raw.modules.example/venom/")]
+        public string ModulesUrl {
+            get {
+                return ((string)(this["ModulesUrl"]));
+            }
+            set {
+                this["ModulesUrl"] = value;
+            }
+        }
     }
 }

@@ -17,8 +17,6 @@ using System.Drawing;
 using System.Linq;
 using System.Net.Http;
 using System.Windows.Forms;
-using WindowsInput;
-using WindowsInput.Native;
 using FentaVia.WebAPIFentaVia.Control;
 
 namespace APIFentaVia.View

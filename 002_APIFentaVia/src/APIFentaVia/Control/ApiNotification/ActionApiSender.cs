@@ -1,6 +1,4 @@
 using APIFentaVia.Constants;
-using APIFentaVia.Control.Events;
-using APIFentaVia.Control.Webhook;
 using APIFentaVia.Model;
 using APIFentaVia.Utils;
 using APIFentaVia.WhatsApp;

@@ -80,13 +80,13 @@ namespace APIFentaVia.Control.Menu
         public void GetModulesWPPConnect()
         {
             var client = new WebClient();
-            string moduleInCloud = client.DownloadString("https://raw.modules.example/venom/wppconnect-wa.js");
+            string moduleInCloud = client.DownloadString(ConstantsConfigs.settings.ModulesUrl + "wppconnect-wa.js");
             ConstantsBrowser.moduleWPP = moduleInCloud;
         }
         public void GetWAPIConnect()
         {
             var client = new WebClient();
-            string moduleInCloud = client.DownloadString("https://raw.modules.example/venom/default_wapi.js");
+            string moduleInCloud = client.DownloadString(ConstantsConfigs.settings.ModulesUrl + "default_wapi.js");
             ConstantsBrowser.moduleWAPI = moduleInCloud;
         }
 

@@ -4,17 +4,12 @@ using System.Linq;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Windows.Forms;
-using APIFentaVia.Admin.Util;
 using APIFentaVia.Constants;
 using APIFentaVia.Control.ApiNotification;
-using APIFentaVia.Control.ManyChat;
 using APIFentaVia.Model;
 using APIFentaVia.Control.Media;
-using APIFentaVia.Control.ApiNotification.Util;
 using System.Threading.Tasks;
-using APIFentaVia.Control.DataService;
 using APIFentaVia.View;
-using System.Web.UI;
 
 namespace APIFentaVia.Control.Menu
 {
