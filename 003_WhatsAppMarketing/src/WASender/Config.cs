@@ -1,0 +1,12 @@
+using System;
+
+namespace WASender
+{
+    public static class Config
+    {
+        public static void LogError(Exception ex, string message)
+        {
+            Console.WriteLine($"Erro: {message} - {ex}");
+        }
+    }
+}
