@@ -97,15 +97,12 @@ namespace APIFentaVia.Properties {
             }
         }
 
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute(@"https://raw.modules.example/venom/")]
         public string ModulesUrl {
             get {
                 return ((string)(this["ModulesUrl"]));
-            }
-            set {
-                this["ModulesUrl"] = value;
             }
         }
     }

@@ -163,6 +163,8 @@ namespace APIFentaVia.View
         /// </summary>
         private void picboxMaisIntern_Click(object sender, EventArgs e)
         {
+            // Mono raises CellValueChanged for Rows.Add(values); only the user's edit may commit.
+            dgvInternalVariables.CellValueChanged -= dgvInternalVariables_CellValueChanged;
             try
             {
                 if (dgvInternalVariables.Rows.Count > 0)
@@ -193,6 +195,7 @@ namespace APIFentaVia.View
             {
                 Console.WriteLine("picboxMaisIntern_Click() - Ex.: " + ex);
             }
+            dgvInternalVariables.CellValueChanged += dgvInternalVariables_CellValueChanged;
         }
         /// <summary>
         /// Returns true only when the selected row is among the first five and its variable has one
@@ -243,6 +246,7 @@ namespace APIFentaVia.View
         /// </summary>
         public void UpdateInternVariablesTable()
         {
+            dgvInternalVariables.CellValueChanged -= dgvInternalVariables_CellValueChanged;
             try
             {
 
@@ -258,6 +262,7 @@ namespace APIFentaVia.View
             {
                 Console.WriteLine(ex.ToString());
             }
+            dgvInternalVariables.CellValueChanged += dgvInternalVariables_CellValueChanged;
             Constants.ConstantsConfigs.settings.Save();
         }
 
