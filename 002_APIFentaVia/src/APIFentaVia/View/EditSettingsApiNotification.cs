@@ -62,6 +62,8 @@ namespace APIFentaVia.View
                 Constants.ConstantsApiNotification.indicecampaign = Constants.ConstantsConfigs.settings.selectcampaigns;
                 Constants.ConstantsApiNotification.indiceproject = Constants.ConstantsConfigs.settings.selectproject;
                 Constants.ConstantsApiNotification.messagesModel = Constants.ConstantsConfigs.settings.messageModels;
+                // The sender needs the saved campaigns before the editor is ever shown.
+                Constants.ConstantsApiNotification.campaigns = Constants.ConstantsConfigs.settings.campaigns;
                 Console.WriteLine("Carregou a config do editSettings");
             }
             if (ModelMessage != null)

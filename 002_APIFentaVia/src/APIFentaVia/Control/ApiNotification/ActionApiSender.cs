@@ -267,7 +267,8 @@ namespace APIFentaVia.Control.ApiNotification
                                                     break;
                                                 case "MessageForm":
                                                     delaymessage = message.messageobject.delay;
-                                                    modelmessageFlow = message.messageobject.listobjects.ToString();
+                                                    // The template text goes out as verifyVariables filled it for this record.
+                                                    modelmessageFlow = message.messageobject.listobjects == messageflow.message ? item.MessageText : message.messageobject.listobjects.ToString();
                                                     break;
                                             }
                                             Console.WriteLine("teste: " + modelmessageFlow);
@@ -449,7 +450,8 @@ namespace APIFentaVia.Control.ApiNotification
                                                 break;
                                             case "MessageForm":
                                                 delaymessage = message.messageobject.delay;
-                                                modelmessageFlow = message.messageobject.listobjects.ToString();
+                                                // The template text goes out as verifyVariables filled it for this record.
+                                                modelmessageFlow = message.messageobject.listobjects == messageflow.message ? item.MessageText : message.messageobject.listobjects.ToString();
                                                 break;
                                         }
                                         Console.WriteLine("teste: " + modelmessageFlow);

@@ -1,0 +1,70 @@
+using APIFentaVia.Constants;
+using APIFentaVia.Model;
+using APIFentaVia.Properties;
+using System;
+using System.Collections.Generic;
+using System.IO;
+
+namespace System.Runtime.CompilerServices
+{
+    [AttributeUsage(AttributeTargets.Method)]
+    internal sealed class ModuleInitializerAttribute : Attribute { }
+}
+
+namespace Tests
+{
+    /// <summary>
+    /// The API-notification program's state for one test: the API stand-in (serving the modules
+    /// too, ModulesUrl points at it), empty settings and shared lists, and a temporary working
+    /// directory for StyleConfig.json. Restores all of it when disposed.
+    /// </summary>
+    public sealed class App002 : IDisposable
+    {
+        public ApiStandIn Api { get; } = new ApiStandIn();
+        public string Dir { get; } = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        private readonly string oldDir = Environment.CurrentDirectory;
+        private readonly object oldModulesUrl = Settings.Default["ModulesUrl"];
+
+        /// <summary>Settings.Save() writes user.config under the local data folder: a temporary one.</summary>
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void SettingsInTemp()
+        {
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Path.GetTempPath(), "tests-local-data"));
+        }
+
+        public App002()
+        {
+            Directory.CreateDirectory(Dir);
+            Environment.CurrentDirectory = Dir;
+            Settings.Default["ModulesUrl"] = Api.Url + "venom/";
+            Settings.Default.messageModels = new List<MessageModel>();
+            Settings.Default.messagesLogs = new List<Message>();
+            Settings.Default.variables = new List<Variable>();
+            Settings.Default.campaigns = new List<Campaign>();
+            Settings.Default.selectproject = -1;
+            ConstantsApiNotification.campaigns = new List<Campaign>();
+            ConstantsApiNotification.data = new List<Data>();
+            ConstantsApiNotification.messages = new List<Message>();
+            ConstantsApiNotification.messagesModel = new List<MessageModel>();
+            ConstantsApiNotification.variables = new List<Variable>();
+            ConstantsApiNotification.listLogsSave = new List<Message>();
+            ConstantsApiNotification.onlyBr = false;
+            ConstantsApiNotification.saveLogs = false;
+            ConstantsApiNotification.delayAPIsend = 0;
+        }
+
+        /// <summary>A click as the user makes it, also on controls that are not shown.</summary>
+        public static void Click(System.Windows.Forms.Control control)
+        {
+            typeof(System.Windows.Forms.Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        public void Dispose()
+        {
+            Environment.CurrentDirectory = oldDir;
+            Settings.Default["ModulesUrl"] = oldModulesUrl;
+            Api.Dispose();
+            Directory.Delete(Dir, true);
+        }
+    }
+}
