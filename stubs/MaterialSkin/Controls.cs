@@ -114,6 +114,14 @@ namespace MaterialSkin.Controls
             }
         }
 
+        // Windows raises TextChanged when the selection of a created list changes; Mono does not.
+        protected override void OnSelectedIndexChanged(System.EventArgs e)
+        {
+            if (IsHandleCreated && DropDownStyle == ComboBoxStyle.DropDownList)
+                OnTextChanged(System.EventArgs.Empty);
+            base.OnSelectedIndexChanged(e);
+        }
+
         // The designers set an owner-drawn mode, so the items are drawn here.
         protected override void OnDrawItem(DrawItemEventArgs e)
         {
