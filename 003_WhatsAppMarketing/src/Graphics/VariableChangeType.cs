@@ -1,0 +1,8 @@
+namespace Graphics
+{
+    public enum VariableChangeType
+    {
+        Added,
+        Updated
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+using System.IO;
+using System.Threading.Tasks;
+using Concentus.Oggfile;
+using Concentus.Structs;
+using Xunit;
+
+namespace Tests
+{
+    public class AudioTests
+    {
+        // "Olá, quero saber o preço do produto." spoken by espeak-ng (3.004 s), encoded by opusenc.
+        internal static readonly string Ptt = Path.Combine(AppContext.BaseDirectory, "003", "data", "ptt.ogg");
+        internal const string NoWords = "{\"alternatives\" : [{\"text\" : \"\", \"confidence\" : 0}]}";
+
+        [Fact]
+        public async Task ConvertsOggOpusToText()
+        {
+            string model = Path.Combine(Path.GetTempPath(), "model_" + Guid.NewGuid());
+            Directory.CreateDirectory(model);
+            try
+            {
+                string text = await new ScalableOggToTextConverter(model).ConvertOggToTextAsync(Ptt);
+                Assert.Equal("Result of transcribed ptt audio: " + NoWords, text);
+            }
+            finally { Directory.Delete(model, true); }
+        }
+
+        [Fact]
+        public void OggReaderYields48000SamplesASecond()
+        {
+            using (var ogg = File.OpenRead(Ptt))
+            {
+                var reader = new OpusOggReadStream(new OpusDecoder(48000, 1), ogg);
+                long samples = 0;
+                while (reader.HasNextPacket) samples += reader.DecodeNextPacket().Length;
+                // The last 20 ms frame is padded; the decoder also yields the encoder's pre-skip.
+                Assert.InRange(samples / 48000.0, 3.004, 3.004 + 0.02 + 312 / 48000.0);
+            }
+        }
+    }
+}
