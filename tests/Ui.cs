@@ -12,25 +12,44 @@ namespace Tests
     /// <summary>Runs a test body on an STA thread with a Windows Forms message loop, as the programs run.</summary>
     public static class Ui
     {
-        public static void Run(Func<Task> body, int timeoutMs = 60000)
+        // One UI thread for every body: Mono's WindowsFormsSynchronizationContext posts to the
+        // thread that first created it, so a second UI thread would never see its continuations.
+        private static Control _invoker;
+
+        private static Control Invoker()
         {
-            Exception error = null;
+            if (_invoker != null) return _invoker;
+            var ready = new ManualResetEventSlim();
             var thread = new Thread(() =>
             {
                 SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                _invoker = new Control();
+                _invoker.CreateControl();
+                ready.Set();
+                Application.Run();
+            }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            ready.Wait();
+            return _invoker;
+        }
+
+        public static void Run(Func<Task> body, int timeoutMs = 60000)
+        {
+            Exception error = null;
+            var done = new ManualResetEventSlim();
+            Invoker().BeginInvoke((Action)(() =>
+            {
                 Task task;
                 try { task = body(); }
-                catch (Exception ex) { error = ex; return; }
+                catch (Exception ex) { error = ex; done.Set(); return; }
                 task.ContinueWith(t =>
                 {
                     if (t.IsFaulted) error = t.Exception.InnerException;
-                    Application.ExitThread();
-                }, TaskScheduler.FromCurrentSynchronizationContext());
-                Application.Run();
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            Assert.True(thread.Join(timeoutMs), "the UI thread did not finish in time");
+                    done.Set();
+                });
+            }));
+            Assert.True(done.Wait(timeoutMs), "the UI thread did not finish in time");
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
         }
 
