@@ -20,7 +20,6 @@ using WhatsAppMarketing.Controls;
 using WhatsAppMarketing.Interfaces;
 
 using WhatsAppMarketing;
-using WhatsAppMarketing.Managers;
 using WhatsAppMarketing.Models;
 using WhatsAppMarketing.UserDialogs;
 

@@ -16,13 +16,12 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using WAPIHelper;
 using WASender.Models;
-using static WhatsAppMarketing.Classes.InjectJavaScript;
+using static WAPIHelper.WPPHelperX;
 using WhatsAppMarketing.Forms;
 using WASender;
 using NAudio.Wave;
 using WhatsAppMarketing.Models;
 using System.Text;
-using Vosk;
 using System.IO;
 using NAudio.MediaFoundation;
 using static WhatsAppMarketing.Classes.GeneralModule;
@@ -276,7 +275,7 @@ namespace WhatsAppMarketing.Forms
                     Console.WriteLine($"Processando mensagem: {messageId} de {from} com texto: {msgObj.command.body}");
 
                     await browserDefault.ExecuteScriptAsync($"window.FMARK.markIsComposingg({JsString(from)}, 3000)");
-                    WPPHelperX.sendSeen(webView, from, isLid ? "lid" : "number");
+                    WPPHelperX.sendSeen(webview, from, isLid ? "lid" : "number");
 
                     await Task.Delay(1000);
 
@@ -488,7 +487,7 @@ namespace WhatsAppMarketing.Forms
                 Console.WriteLine($"✓ Resposta da Meta AI estabilizada: {response.Body.Length} caracteres");
 
                 // Limpa o JSON da resposta
-                string iaResponse = Utils.CleanResponseJson(response.Body);
+                string iaResponse = ToolsUtils.CleanResponseJson(response.Body);
                 string responseText = ApplyVariables(iaResponse);
 
                 // ✅ ENVIA DIRETAMENTE PARA O USUÁRIO ORIGINAL (SEM QUOTE!)

@@ -1,0 +1,7 @@
+namespace WhatsAppMarketing.Interfaces
+{
+    public interface BotUserInput
+    {
+        void OnDataSaved(string userInput, int action);
+    }
+}
