@@ -1,0 +1,7 @@
+namespace WASender
+{
+    // The program's general settings (Config.GetSettings).
+    public class GeneralSettingsModel
+    {
+    }
+}
