@@ -8,5 +8,10 @@ namespace WASender
         {
             Console.WriteLine($"Erro: {message} - {ex}");
         }
+
+        public static GeneralSettingsModel GetSettings()
+        {
+            return new GeneralSettingsModel();
+        }
     }
 }

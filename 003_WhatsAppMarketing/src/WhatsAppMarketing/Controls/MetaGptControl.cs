@@ -10,7 +10,7 @@ namespace WhatsAppMarketing.Controls
     // The Meta AI options of BotGPT: the session that has the chat with Meta AI.
     public class MetaGptControl : UserControl
     {
-        private readonly MaterialComboBox cbMetaBrowser = new MaterialComboBox { Location = new Point(10, 30), Size = new Size(300, 36), DropDownStyle = ComboBoxStyle.DropDownList };
+        private readonly MaterialComboBox cbMetaBrowser = new MaterialComboBox { Name = "cbMetaBrowser", Location = new Point(10, 30), Size = new Size(300, 36), DropDownStyle = ComboBoxStyle.DropDownList };
         private ModelMetaGptControl modelMetaGptControl = new ModelMetaGptControl();
 
         public ModelMetaGptControl ModelMetaGptControl
