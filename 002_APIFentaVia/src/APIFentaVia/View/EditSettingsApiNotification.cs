@@ -17,8 +17,6 @@ using System.Drawing;
 using System.Linq;
 using System.Net.Http;
 using System.Windows.Forms;
-using WindowsInput;
-using WindowsInput.Native;
 using FentaVia.WebAPIFentaVia.Control;
 
 namespace APIFentaVia.View
@@ -165,6 +163,8 @@ namespace APIFentaVia.View
         /// </summary>
         private void picboxMaisIntern_Click(object sender, EventArgs e)
         {
+            // Mono raises CellValueChanged for Rows.Add(values); only the user's edit may commit.
+            dgvInternalVariables.CellValueChanged -= dgvInternalVariables_CellValueChanged;
             try
             {
                 if (dgvInternalVariables.Rows.Count > 0)
@@ -195,6 +195,7 @@ namespace APIFentaVia.View
             {
                 Console.WriteLine("picboxMaisIntern_Click() - Ex.: " + ex);
             }
+            dgvInternalVariables.CellValueChanged += dgvInternalVariables_CellValueChanged;
         }
         /// <summary>
         /// Returns true only when the selected row is among the first five and its variable has one
@@ -245,6 +246,7 @@ namespace APIFentaVia.View
         /// </summary>
         public void UpdateInternVariablesTable()
         {
+            dgvInternalVariables.CellValueChanged -= dgvInternalVariables_CellValueChanged;
             try
             {
 
@@ -260,6 +262,7 @@ namespace APIFentaVia.View
             {
                 Console.WriteLine(ex.ToString());
             }
+            dgvInternalVariables.CellValueChanged += dgvInternalVariables_CellValueChanged;
             Constants.ConstantsConfigs.settings.Save();
         }
 
