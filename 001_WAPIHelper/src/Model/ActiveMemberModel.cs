@@ -1,0 +1,9 @@
+namespace WAPIHelper.Model
+{
+    /// <summary>
+    /// Filled from page objects; no member is read by the code.
+    /// </summary>
+    public class ActiveMemberModel
+    {
+    }
+}

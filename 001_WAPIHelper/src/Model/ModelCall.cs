@@ -1,0 +1,7 @@
+namespace WAPIHelper.Model
+{
+    public class ModelCall
+    {
+        public string id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace WASender.Models
+{
+    public class ContactModel
+    {
+        public string number { get; set; }
+    }
+}
