@@ -12,25 +12,40 @@ namespace Tests
     /// <summary>Runs a test body on an STA thread with a Windows Forms message loop, as the programs run.</summary>
     public static class Ui
     {
+        // Mono's WindowsFormsSynchronizationContext posts to a control of the first thread that made one,
+        // so all test bodies share one UI thread that lives as long as the test host.
+        private static SynchronizationContext context;
+
+        private static SynchronizationContext Context()
+        {
+            if (context == null)
+            {
+                var ready = new ManualResetEventSlim();
+                var thread = new Thread(() =>
+                {
+                    context = new WindowsFormsSynchronizationContext();
+                    SynchronizationContext.SetSynchronizationContext(context);
+                    ready.Set();
+                    Application.Run();
+                }) { IsBackground = true };
+                thread.SetApartmentState(ApartmentState.STA);
+                thread.Start();
+                ready.Wait();
+            }
+            return context;
+        }
+
         public static void Run(Func<Task> body, int timeoutMs = 60000)
         {
             Exception error = null;
-            var thread = new Thread(() =>
+            var done = new ManualResetEventSlim();
+            Context().Post(async _ =>
             {
-                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-                Task task;
-                try { task = body(); }
-                catch (Exception ex) { error = ex; return; }
-                task.ContinueWith(t =>
-                {
-                    if (t.IsFaulted) error = t.Exception.InnerException;
-                    Application.ExitThread();
-                }, TaskScheduler.FromCurrentSynchronizationContext());
-                Application.Run();
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            Assert.True(thread.Join(timeoutMs), "the UI thread did not finish in time");
+                try { await body(); }
+                catch (Exception ex) { error = ex; }
+                finally { done.Set(); }
+            }, null);
+            Assert.True(done.Wait(timeoutMs), "the UI thread did not finish in time");
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
         }
 

@@ -54,7 +54,7 @@ namespace Tests
             using (var sessions = new WaSenderBrowser())
             {
                 sessions.AddSession("Loja");
-                Assert.Equal(new[] { "Loja" }, new SqLiteBaseRepository().ReadData(false).AsEnumerable().Select(r => r["sessionName"].ToString()));
+                Assert.Equal(new[] { "Loja" }, new SqLiteBaseRepository().ReadData(false).Rows.Cast<DataRow>().Select(r => r["sessionName"].ToString()));
                 Assert.Equal("Loja", sessions.GetActiveWebView("Loja").Tag);
                 Assert.Null(sessions.GetActiveWebView("Outra"));
             }
