@@ -12,43 +12,39 @@ namespace Tests
     /// <summary>Runs a test body on an STA thread with a Windows Forms message loop, as the programs run.</summary>
     public static class Ui
     {
-        // One UI thread for every body: Mono's WindowsFormsSynchronizationContext posts to the
-        // thread that first created it, so a second UI thread would never see its continuations.
-        private static Control _invoker;
+        // Mono's WindowsFormsSynchronizationContext posts to a control of the first thread that made one,
+        // so all test bodies share one UI thread that lives as long as the test host.
+        private static SynchronizationContext context;
 
-        private static Control Invoker()
+        private static SynchronizationContext Context()
         {
-            if (_invoker != null) return _invoker;
-            var ready = new ManualResetEventSlim();
-            var thread = new Thread(() =>
+            if (context == null)
             {
-                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-                _invoker = new Control();
-                _invoker.CreateControl();
-                ready.Set();
-                Application.Run();
-            }) { IsBackground = true };
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            ready.Wait();
-            return _invoker;
+                var ready = new ManualResetEventSlim();
+                var thread = new Thread(() =>
+                {
+                    context = new WindowsFormsSynchronizationContext();
+                    SynchronizationContext.SetSynchronizationContext(context);
+                    ready.Set();
+                    Application.Run();
+                }) { IsBackground = true };
+                thread.SetApartmentState(ApartmentState.STA);
+                thread.Start();
+                ready.Wait();
+            }
+            return context;
         }
 
         public static void Run(Func<Task> body, int timeoutMs = 60000)
         {
             Exception error = null;
             var done = new ManualResetEventSlim();
-            Invoker().BeginInvoke((Action)(() =>
+            Context().Post(async _ =>
             {
-                Task task;
-                try { task = body(); }
-                catch (Exception ex) { error = ex; done.Set(); return; }
-                task.ContinueWith(t =>
-                {
-                    if (t.IsFaulted) error = t.Exception.InnerException;
-                    done.Set();
-                });
-            }));
+                try { await body(); }
+                catch (Exception ex) { error = ex; }
+                finally { done.Set(); }
+            }, null);
             Assert.True(done.Wait(timeoutMs), "the UI thread did not finish in time");
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
         }
