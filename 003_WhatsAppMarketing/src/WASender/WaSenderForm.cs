@@ -3,6 +3,7 @@ namespace WASender {
     using RalvoDor.Forms;
     using System;
     using System.Drawing;
+    using System.Threading;
     using System.Windows.Forms;
     using WhatsAppMarketing.Classes;
     using WhatsAppMarketing.Forms;
@@ -43,6 +44,14 @@ namespace WASender {
                     tab.BackColor = Color.FromArgb(255, 50, 50, 50);
                 }
             }
+        }
+
+        private void BtnChatBot_Click(object sender, EventArgs e) {
+            new BotGPT(new controladorbots(), new CancellationTokenSource()).Show();
+        }
+
+        private void BtnSessions_Click(object sender, EventArgs e) {
+            WaSenderBrowser.Instance.Show();
         }
 
         private void BtnSetting_Click(object sender, EventArgs e) {
