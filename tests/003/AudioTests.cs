@@ -13,21 +13,8 @@ namespace Tests
     public class AudioTests
     {
         // "Olá, quero saber o preço do produto." spoken by espeak-ng (3.004 s), encoded by opusenc.
-        internal static readonly string Ptt = Path.Combine(AppContext.BaseDirectory, "003", "data", "ptt.ogg");
-        internal const string NoWords = "{\"alternatives\" : [{\"text\" : \"\", \"confidence\" : 0}]}";
-
-        [Fact]
-        public async Task ConvertsOggOpusToText()
-        {
-            string model = Path.Combine(Path.GetTempPath(), "model_" + Guid.NewGuid());
-            Directory.CreateDirectory(model);
-            try
-            {
-                string text = await new ScalableOggToTextConverter(model).ConvertOggToTextAsync(Ptt);
-                Assert.Equal("Result of transcribed ptt audio: " + NoWords, text);
-            }
-            finally { Directory.Delete(model, true); }
-        }
+        private static readonly string Ptt = Path.Combine(AppContext.BaseDirectory, "003", "data", "ptt.ogg");
+        private const string NoWords = "{\"alternatives\" : [{\"text\" : \"\", \"confidence\" : 0}]}";
 
         [Fact]
         public void OggReaderYields48000SamplesASecond()
@@ -47,6 +34,7 @@ namespace Tests
         {
             var instance = (WAInstance)FormatterServices.GetUninitializedObject(typeof(WAInstance));
             GC.SuppressFinalize(instance);
+            // The converter runs with an empty model folder beside the program.
             string models = Path.Combine(AppContext.BaseDirectory, "models");
             Directory.CreateDirectory(Path.Combine(models, "vosk-model-small-pt-0.3"));
             try
