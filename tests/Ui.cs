@@ -17,7 +17,9 @@ namespace Tests
             Exception error = null;
             var thread = new Thread(() =>
             {
-                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                WindowsFormsSynchronizationContext.AutoInstall = false;
+                SynchronizationContext.SetSynchronizationContext(new LoopContext());
+                var loop = new Form { ShowInTaskbar = false, Opacity = 0 };
                 Task task;
                 try { task = body(); }
                 catch (Exception ex) { error = ex; return; }
@@ -26,7 +28,7 @@ namespace Tests
                     if (t.IsFaulted) error = t.Exception.InnerException;
                     Application.ExitThread();
                 }, TaskScheduler.FromCurrentSynchronizationContext());
-                Application.Run();
+                Application.Run(loop);
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
@@ -35,6 +37,18 @@ namespace Tests
         }
 
         public static void Run(Action body) => Run(() => { body(); return Task.CompletedTask; });
+
+        // Under Mono, WindowsFormsSynchronizationContext posts to the first UI thread it ever saw (and each new control
+        // installs one), and Application.ExitThread without a main form quits that first thread's loop: so each test
+        // thread posts to a control of its own and runs a main form.
+        private sealed class LoopContext : SynchronizationContext
+        {
+            private readonly Control control = new Control();
+            public LoopContext() { control.CreateControl(); }
+            public override void Post(SendOrPostCallback d, object state) => control.BeginInvoke(d, state);
+            public override void Send(SendOrPostCallback d, object state) => control.Invoke(d, state);
+            public override SynchronizationContext CreateCopy() => this;
+        }
 
         /// <summary>Lets the message loop run until the condition holds.</summary>
         public static async Task Until(Func<bool> condition, int timeoutMs = 20000)

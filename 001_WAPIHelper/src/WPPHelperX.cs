@@ -750,7 +750,7 @@ namespace WAPIHelper
                     {
 
 
-                        jsScripte = jsScripte.Replace("await ", "");
+                        jsScripte = Regex.Replace(jsScripte, "^await ", "");
                         string callbackFunctionName = "handleScriptResult_" + Guid.NewGuid().ToString("N");
                         string injectCallback = $@"
                         window.{callbackFunctionName} = function(result) {{
