@@ -44,9 +44,13 @@ namespace CefSharp.WinForms
 {
     public class ChromiumWebBrowser : Control
     {
-        private readonly Page page = new Page();
+        private readonly Page page;
 
-        public ChromiumWebBrowser(string address, object requestContext = null) { Address = address; }
+        public ChromiumWebBrowser(string address, object requestContext = null)
+        {
+            Address = address;
+            page = new Page();
+        }
 
         public string Address { get; }
         public IContextMenuHandler MenuHandler { get; set; }

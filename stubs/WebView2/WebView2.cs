@@ -10,7 +10,10 @@ namespace Microsoft.Web.WebView2.WinForms
 {
     public class WebView2 : Control
     {
-        private readonly Page page = new Page();
+        private readonly Page page;
+
+        /// <summary>The page is made after Control's constructor, which installs the UI thread's synchronization context.</summary>
+        public WebView2() { page = new Page(); }
 
         public Uri Source { get; set; }
 
