@@ -4,6 +4,7 @@ using APIFentaVia.Properties;
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 
 namespace System.Runtime.CompilerServices
 {
@@ -61,6 +62,16 @@ namespace Tests
 
         public void Dispose()
         {
+            // The test bodies share one UI thread: the frames go, with their timers.
+            Ui.Run(() =>
+            {
+                foreach (var splash in System.Windows.Forms.Application.OpenForms.OfType<APIFentaVia.Splash>().ToList())
+                    splash.Dispose();
+                ConstantsFrames.Main?.Dispose();
+                ConstantsFrames.EditSettingsApiNotification?.Dispose();
+                ConstantsFrames.Main = null;
+                ConstantsFrames.EditSettingsApiNotification = null;
+            });
             Environment.CurrentDirectory = oldDir;
             Settings.Default["ModulesUrl"] = oldModulesUrl;
             Api.Dispose();
