@@ -4,13 +4,6 @@ using APIFentaVia.Properties;
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
-
-namespace System.Runtime.CompilerServices
-{
-    [AttributeUsage(AttributeTargets.Method)]
-    internal sealed class ModuleInitializerAttribute : Attribute { }
-}
 
 namespace Tests
 {
@@ -26,12 +19,10 @@ namespace Tests
         private readonly string oldDir = Environment.CurrentDirectory;
         private readonly object oldModulesUrl = Settings.Default["ModulesUrl"];
 
-        /// <summary>Settings.Save() writes user.config under the local data folder: a temporary one.</summary>
-        [System.Runtime.CompilerServices.ModuleInitializer]
-        internal static void SettingsInTemp()
-        {
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Path.GetTempPath(), "tests-local-data"));
-        }
+        private APIFentaVia.Splash splash;
+
+        /// <summary>Starts the program as Program does: the splash builds every frame.</summary>
+        public APIFentaVia.Splash Start() => splash = new APIFentaVia.Splash();
 
         public App002()
         {
@@ -65,8 +56,7 @@ namespace Tests
             // The test bodies share one UI thread: the frames go, with their timers.
             Ui.Run(() =>
             {
-                foreach (var splash in System.Windows.Forms.Application.OpenForms.OfType<APIFentaVia.Splash>().ToList())
-                    splash.Dispose();
+                splash?.Dispose();
                 ConstantsFrames.Main?.Dispose();
                 ConstantsFrames.EditSettingsApiNotification?.Dispose();
                 ConstantsFrames.Main = null;

@@ -28,12 +28,12 @@ namespace Tests
         [Fact]
         public void Splash_builds_the_frames_applies_the_saved_theme_and_shows_Main_with_ApiConnect()
         {
-            using (new App002())
+            using (var app = new App002())
             {
                 File.WriteAllText("StyleConfig.json", JsonConvert.SerializeObject(Style));
                 Ui.Run(async () =>
                 {
-                    var splash = new Splash();
+                    var splash = app.Start();
                     var main = ConstantsFrames.Main;
                     Assert.Equal("NOTIFICA", main.LblProgramName.Text);
                     Assert.Equal(Style.LetraPrincipal.ToArgb(), main.lblName.ForeColor.ToArgb());
@@ -53,11 +53,11 @@ namespace Tests
         [Fact]
         public void Customization_saves_StyleConfig_and_repaints_Main()
         {
-            using (new App002())
+            using (var app = new App002())
             {
                 Ui.Run(async () =>
                 {
-                    new Splash();
+                    app.Start();
                     var customization = new Customization();
                     Assert.Equal("PUSHZAP", customization.ProgramName.Text);
                     customization.ProgramName.Text = Style.ProgramName;
@@ -80,11 +80,11 @@ namespace Tests
         [Fact]
         public void The_browser_frame_injects_the_modules_once_the_page_is_logged_in()
         {
-            using (new App002())
+            using (var app = new App002())
             {
                 Ui.Run(async () =>
                 {
-                    new Splash();
+                    app.Start();
                     await InjectJavaScript.injectScript("window.document = { readyState: 'complete', querySelector: function (s) { return s == '._3WByx' ? {} : null; } };");
 
                     await Ui.Until(() => ConstantsFrames.Main.lblName.Text == "WhatsApp conectado");

@@ -99,7 +99,7 @@ namespace Tests
             {
                 Ui.Run(async () =>
                 {
-                    new APIFentaVia.Splash();
+                    app.Start();
                     await InjectJavaScript.injectScript(@"window.sent = [];
                         window.WAPI = {
                             checkNumberStatus: function (id) { return Promise.resolve({ numberExists: id == '5511987654321@c.us' }); },
