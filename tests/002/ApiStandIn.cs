@@ -31,8 +31,16 @@ namespace Tests
             Settings.Default.ApiUrl = Url;
         }
 
-        /// <summary>The status updates the stand-in has recorded: objects with id, status, date.</summary>
-        public JArray Updates => (JArray)JObject.Parse(File.ReadAllText(DataFile))["updates"];
+        /// <summary>The status updates the stand-in has recorded: objects with id, status, date
+        /// (none while the server is rewriting its file).</summary>
+        public JArray Updates
+        {
+            get
+            {
+                try { return (JArray)JObject.Parse(File.ReadAllText(DataFile))["updates"]; }
+                catch (Newtonsoft.Json.JsonReaderException) { return new JArray(); }
+            }
+        }
 
         public void Dispose()
         {
