@@ -106,7 +106,9 @@ namespace ApiServer
                     {
                         old.Replace(sent);
                     }
-                    File.WriteAllText(dataFile, store.ToString());
+                    // Written beside and moved over, so a reader never sees a half-written file.
+                    File.WriteAllText(dataFile + ".tmp", store.ToString());
+                    File.Replace(dataFile + ".tmp", dataFile, null);
                     return (list == "data" ? old : sent).ToString();
                 }
                 return null;

@@ -31,16 +31,8 @@ namespace Tests
             Settings.Default.ApiUrl = Url;
         }
 
-        /// <summary>The status updates the stand-in has recorded: objects with id, status, date
-        /// (none while the server is rewriting its file).</summary>
-        public JArray Updates
-        {
-            get
-            {
-                try { return (JArray)JObject.Parse(File.ReadAllText(DataFile))["updates"]; }
-                catch (Newtonsoft.Json.JsonReaderException) { return new JArray(); }
-            }
-        }
+        /// <summary>The status updates the stand-in has recorded: objects with id, status, date.</summary>
+        public JArray Updates => (JArray)JObject.Parse(File.ReadAllText(DataFile))["updates"];
 
         public void Dispose()
         {
