@@ -8,8 +8,9 @@ namespace WhatsAppMarketing.Classes
         // Injects the WhatsApp Web helper script (window.FMARK) that WapiScriptLoader holds, when it has one.
         public static async Task GetWAPIVenomWV(WebView2 webview)
         {
+            // GetScript answers a usable script or null.
             string script = await Task.Run(() => WapiScriptLoader.GetScript());
-            if (WapiScriptLoader.IsUsable(script))
+            if (script != null)
             {
                 await webview.ExecuteScriptAsync(script);
             }
