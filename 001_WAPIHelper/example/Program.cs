@@ -3,6 +3,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Microsoft.Web.WebView2.WinForms;
+using WASender.Models;
 using WAPIHelper;
 
 namespace WAPIHelper.Example
@@ -30,6 +31,18 @@ namespace WAPIHelper.Example
                 callOffer: function (chatId) {
                     received.push('callOffer(' + chatId + ')');
                     return Promise.resolve({ id: 'CALL-' + chatId.split('@')[0].slice(-4) });
+                },
+                checkNumberStatus4: function (numbers, statuses) {
+                    received.push('checkNumberStatus4(' + numbers.join(', ') + ')');
+                    numbers.forEach(function (n) { setTimeout(function () { statuses.push({ id: n + '@c.us', numberExists: n.length >= 12 }); }, 200); });
+                },
+                checkIsCanSend: function (groupId, result) {
+                    received.push('checkIsCanSend(' + groupId + ')');
+                    setTimeout(function () { result.push(groupId == '120363001@g.us'); }, 200);
+                },
+                CreateGroupCustom: function (name, number, result) {
+                    received.push('CreateGroupCustom(' + name + ', ' + number + ')');
+                    setTimeout(function () { result.push('Success'); }, 200);
                 }
             };";
 
@@ -61,6 +74,12 @@ namespace WAPIHelper.Example
             Console.WriteLine("getMyGroups: " + string.Join("; ", groups.Select(g => g.GroupId + " = " + g.GroupName)));
 
             Console.WriteLine("Startcall: " + await WPPHelperX.Startcall(webView, "5511987654321"));
+
+            var numbers = await WPPHelperX.validateNumber3(new[] { "5511987654321", "12345" }.Select(n => new ContactModel { number = n }).ToList(), 0, 0, webView);
+            Console.WriteLine("validateNumber3: " + string.Join("; ", numbers.Select(n => n.id + " = " + n.numberExists)));
+            foreach (var group in groups)
+                Console.WriteLine("GetGroup__x_canSend " + group.GroupId + ": " + await WPPHelperX.GetGroup__x_canSend(webView, group.GroupId));
+            Console.WriteLine("CreateGroup: " + await WPPHelperX.CreateGroup(webView, "Promoção", "5511987654321"));
 
             Console.WriteLine("The page received:");
             foreach (var call in Newtonsoft.Json.JsonConvert.DeserializeObject<string[]>(await webView.ExecuteScriptAsync("received")))

@@ -86,7 +86,6 @@ namespace Tests.WAPI
             {
                 var webView = await Page("{ sendSeen: rec('seen'), sendMessageToID: rec('send'), sendImage: rec('image')," +
                     " checkNumberStatus4: function (numbers, arr) { numbers.forEach(function (n) { arr.push({ id: n + '@c.us', numberExists: n != '0' }); }); } }");
-                await webView.ExecuteScriptAsync("window.setInterval = function (f) { Promise.resolve().then(f); return 1; }; window.clearInterval = function () {};");
 
                 WPPHelperX.sendSeen(webView, "5511987654321");
                 WPPHelperX.sendSeen(webView, "123456789@lid", "lid");
@@ -99,6 +98,21 @@ namespace Tests.WAPI
                 Assert.Equal("123456789@lid", (string)(await Calls(webView))[4][2]);
                 Assert.Equal(new[] { "5511987654321", "0" }, numbers.Select(n => n.id));
                 Assert.Equal(new[] { true, false }, numbers.Select(n => n.numberExists));
+            });
+        }
+
+        [Fact]
+        public void Group_helpers_answer_once_the_page_fills_their_result_later()
+        {
+            Ui.Run(async () =>
+            {
+                var webView = await Page("{ checkIsCanSend: function (id, arr) { setTimeout(function () { arr.push(id == '1@g.us'); }, 50); }," +
+                    " CreateGroupCustom: function (name, number, arr) { calls.push([name, number]); setTimeout(function () { arr.push('Success'); }, 50); } }");
+
+                Assert.True(await WPPHelperX.GetGroup__x_canSend(webView, "1@g.us"));
+                Assert.False(await WPPHelperX.GetGroup__x_canSend(webView, "2@g.us"));
+                Assert.True(await WPPHelperX.CreateGroup(webView, "Clientes", "5511987654321"));
+                Assert.Equal(new[] { "Clientes", "5511987654321" }, (await Calls(webView))[0].Select(v => (string)v));
             });
         }
     }
