@@ -30,12 +30,12 @@ namespace Tests
         // What WhatsApp Web and the injected FMARK script define, as far as the bot uses them.
         private const string PlayedPage = @"
             window.document = { body: { contains: function () { return true; } }, querySelector: function () { return { closest: function () { return {}; } }; } };
-            window.sent = []; window.history = []; window.started = false;
+            window.sent = []; window.history = []; window.started = false; window.seen = []; window.composing = [];
             window.Store = { Chat: { get: function (id) { return window.hasMeta ? {} : undefined; } } };
             window.FMARK = {
                 initializeMessagesBOTGPT: function () { window.started = true; },
-                markComposing: function () { return Promise.resolve(true); },
-                sendSeen: function () { return true; },
+                markComposing: function (id) { window.composing.push(id); return Promise.resolve(true); },
+                sendSeen: function (id) { window.seen.push(id); return true; },
                 sendMessageMD: function (to, text) { window.sent.push({ to: to, text: text }); return Promise.resolve({ id: { _serialized: 'true_' + to + '_' + window.sent.length } }); },
                 getLastMessagesMD: function () { return Promise.resolve(window.history); }
             };";
@@ -103,13 +103,14 @@ namespace Tests
                 command = new { id = new { fromMe, _serialized = id }, notifyName = "Ana", from, body, type = "chat", isNewMsg, isLid = false, t }
             }) + ")";
 
-        private static JArray Sent(WebView2 page) => JArray.Parse(page.ExecuteScriptAsync("sent").Result);
+        private static JArray Sent(WebView2 page, string list = "sent") => JArray.Parse(page.ExecuteScriptAsync(list).Result);
 
-        // Two sessions with played pages, the Meta profile, and the running bot window.
-        private static async Task<(BotGPTOn bot, WebView2 user, WebView2 meta)> StartMetaBot()
+        // Two sessions with played pages, the Meta (or OpenAI) profile, and the running bot window.
+        private static async Task<(BotGPTOn bot, WebView2 user, WebView2 meta)> StartBot(bool openAI = false)
         {
             new SqLiteBaseRepository().AddSession("Atendimento");
             new SqLiteBaseRepository().AddSession("Meta");
+            WaSenderBrowser.Instance.Show();
             var user = WaSenderBrowser.Instance.GetActiveWebView("Atendimento");
             var meta = WaSenderBrowser.Instance.GetActiveWebView("Meta");
             await user.ExecuteScriptAsync(PlayedPage);
@@ -117,7 +118,7 @@ namespace Tests
             GeneralModule.BotProfile = new BotModel
             {
                 Browsers = new[] { "Atendimento", "Meta" }.Select(n => new ConnectedAccountModel { sessionName = n }).ToList(),
-                UseOpenAI = false,
+                UseOpenAI = openAI,
                 SystemMessage = "Você atende a {loja}",
                 Language = "Português",
                 ReplyType = "Short Answer",
@@ -132,7 +133,7 @@ namespace Tests
         [Fact]
         public void MetaPath_ListsTheMessageAndAnswersWithTheMetaReply() => Ui.Run(async () =>
         {
-            var (bot, user, meta) = await StartMetaBot();
+            var (bot, user, meta) = await StartBot();
             try
             {
                 await user.ExecuteScriptAsync(Post(UserNumber, "false_u1", "Qual o horário?", 1000));
@@ -151,6 +152,26 @@ namespace Tests
                 await Ui.Until(() => Sent(user).Count == 1, 40000);
                 Assert.Equal(UserNumber, (string)Sent(user)[0]["to"]);
                 Assert.Equal("Abrimos às 9h na Casa Azul", (string)Sent(user)[0]["text"]);
+                Assert.Equal(new[] { UserNumber }, Sent(user, "seen").Select(v => (string)v));
+                Assert.Equal(new[] { UserNumber }, Sent(user, "composing").Select(v => (string)v).Distinct());
+            }
+            finally
+            {
+                bot.Close();
+                WaSenderBrowser.Instance.Dispose();
+            }
+        }, 90000);
+
+        [Fact]
+        public void OpenAIPath_MarksComposingAndSeenBeforeAskingOpenAI() => Ui.Run(async () =>
+        {
+            var (bot, user, meta) = await StartBot(openAI: true);
+            try
+            {
+                await user.ExecuteScriptAsync(Post(UserNumber, "false_u1", "Qual o horário?", 1000));
+                await Ui.Until(() => Sent(user, "seen").Count == 1);
+                Assert.Equal(UserNumber, (string)Sent(user, "seen")[0]);
+                Assert.Equal(new[] { UserNumber }, Sent(user, "composing").Select(v => (string)v));
             }
             finally
             {
@@ -162,7 +183,7 @@ namespace Tests
         [Fact]
         public void OwnGroupAndOldMessages_AreListedButNotAnswered() => Ui.Run(async () =>
         {
-            var (bot, user, meta) = await StartMetaBot();
+            var (bot, user, meta) = await StartBot();
             try
             {
                 await user.ExecuteScriptAsync(Post(UserNumber, "true_u1", "minha", 1000, fromMe: true));

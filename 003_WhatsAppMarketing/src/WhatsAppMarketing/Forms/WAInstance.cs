@@ -274,8 +274,8 @@ namespace WhatsAppMarketing.Forms
 
                     Console.WriteLine($"Processando mensagem: {messageId} de {from} com texto: {msgObj.command.body}");
 
-                    await browserDefault.ExecuteScriptAsync($"window.FMARK.markIsComposingg({JsString(from)}, 3000)");
-                    WPPHelperX.sendSeen(webview, from, isLid ? "lid" : "number");
+                    await browserDefault.ExecuteScriptAsync($"window.FMARK.markComposing({JsString(from)}, 3000)");
+                    WPPHelperX.sendSeen(webview, from.Replace("@c.us", ""), isLid ? "lid" : "number");
 
                     await Task.Delay(1000);
 
@@ -435,7 +435,7 @@ namespace WhatsAppMarketing.Forms
                 }
 
                 // Marca como visualizada
-                WPPHelperX.sendSeen(browserDefault, from, isLid ? "lid" : "number");
+                WPPHelperX.sendSeen(browserDefault, from.Replace("@c.us", ""), isLid ? "lid" : "number");
             }
             catch (Exception ex)
             {
