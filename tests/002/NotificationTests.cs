@@ -46,6 +46,9 @@ namespace Tests
                     var editor = new EditSettingsApiNotification();
                     await Ui.Until(() => editor.dataGridProjets.Rows.Count == 1);
                     Assert.Equal("Loja Exemplo", editor.dataGridProjets.Rows[0].Cells[0].Value);
+                    editor.dataGridProjets.Rows.Clear();
+                    App002.Click(editor.updateProjects);
+                    await Ui.Until(() => editor.dataGridProjets.Rows.Count == 1);
                     editor.Show();
 
                     Assert.Equal(new[] { "Nome", "DDD", "Numero", "Data", "Mensagem" }, editor.dgvInternalVariables.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));

@@ -79,6 +79,7 @@ namespace APIFentaVia.View
             this.updateProjects.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.updateProjects.TabIndex = 61;
             this.updateProjects.TabStop = false;
+            this.updateProjects.Click += new System.EventHandler(this.updateProjects_Click);
             // 
             // label3
             // 
