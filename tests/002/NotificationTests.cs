@@ -60,6 +60,18 @@ namespace Tests
                     editor.dgvPossibleVariables.EndEdit();
                     Assert.Equal(new[] { "nome" }, Settings.Default.variables[0].PossibleVariables);
 
+                    // Refusals warn with a message box; the timer closes it so the test does not wait on it.
+                    var warnings = new List<string>();
+                    var closer = new Timer { Interval = 20 };
+                    closer.Tick += (s, e) =>
+                    {
+                        foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                        {
+                            warnings.Add(box.Text);
+                            box.Close();
+                        }
+                    };
+                    closer.Start();
                     App002.Click(editor.addTabMessage);
                     var flow1 = (TabControlFlow)editor.tabControler.TabPages[0].Controls["TabControlFlow"];
                     await Ui.Until(() => flow1.cbCampanhas.Items.Count == 3);
@@ -70,6 +82,8 @@ namespace Tests
                     var flow2 = (TabControlFlow)editor.tabControler.TabPages[1].Controls["TabControlFlow"];
                     App002.Click(flow2.mediaAdd);
                     var media = (MediaForm)flow2.flowmedias.Controls[0];
+                    App002.Click(editor.savesettings);
+                    Assert.Equal(new[] { "Aviso" }, warnings);
                     media.MediaFile = new ModelMediasFlow { Name = "boleto.pdf", File = Path.Combine(app.Dir, "boleto.pdf"), Extension = ".pdf" };
                     media.Delay = 1000;
                     App002.Click(editor.savesettings);
@@ -91,6 +105,7 @@ namespace Tests
                     Assert.Equal("Boas-vindas", reloaded1.cbCampanhas.SelectedItem);
                     Assert.Equal("Olá [Nome]", ((MessageForm)reloaded1.flowmedias.Controls[0]).TextMessage);
                     again.Close();
+                    closer.Dispose();
                 });
             }
         }

@@ -29,8 +29,8 @@ namespace APIFentaVia.View
         /// </summary>
         public int campanhaid = 0;
         /// <summary>
-        /// Index of the next tab for saveFlowlist to serialize. It is reset to 0 only after the
-        /// last tab has been saved with close set.
+        /// Index of the next tab for saveFlowlist to serialize. Each save sets it to 0 before the
+        /// first call, so a save after a refused one starts again from the first tab.
         /// </summary>
         public int saveindice = 0;
         private MessageModel modelMessage;
@@ -657,6 +657,7 @@ namespace APIFentaVia.View
             // saveFlowlist appends one model per tab, so the list is emptied first. Otherwise
             // every save would duplicate each tab.
             Constants.ConstantsApiNotification.messagesModel.Clear();
+            saveindice = 0;
             saveFlowlist(true);
         }
 
