@@ -104,6 +104,15 @@ namespace Tests
                     await Ui.Until(() => reloaded1.cbCampanhas.Items.Count == 3);
                     Assert.Equal("Boas-vindas", reloaded1.cbCampanhas.SelectedItem);
                     Assert.Equal("Olá [Nome]", ((MessageForm)reloaded1.flowmedias.Controls[0]).TextMessage);
+                    // A step removal, refused (a media right of the message) or not, saves each tab once and keeps the editor open.
+                    App002.Click(reloaded1.mediaAdd);
+                    var media1 = (MediaForm)reloaded1.flowmedias.Controls[1];
+                    media1.MediaFile = media.MediaFile;
+                    App002.Click(((MessageForm)reloaded1.flowmedias.Controls[0]).btnRemove);
+                    Assert.Equal(new[] { 2, 1 }, Settings.Default.messageModels.Select(m => m.messages.Count));
+                    App002.Click(media1.btnRemove);
+                    Assert.Equal(new[] { 1, 1 }, Settings.Default.messageModels.Select(m => m.messages.Count));
+                    Assert.True(again.Visible);
                     again.Close();
                     closer.Dispose();
                 });

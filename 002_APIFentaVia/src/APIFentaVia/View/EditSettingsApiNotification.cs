@@ -558,7 +558,7 @@ namespace APIFentaVia.View
 
                             //muda o indice para salva o proximo
                             saveindice = saveindice + 1;
-                            saveFlowlist(true);
+                            saveFlowlist(close);
                         }
                     }
                 }

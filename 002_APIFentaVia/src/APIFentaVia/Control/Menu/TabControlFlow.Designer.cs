@@ -179,6 +179,8 @@ namespace APIFentaVia.Control.Menu
                 flowmedias.Controls.Remove(control);
             }
 
+            ConstantsApiNotification.messagesModel.Clear();
+            ConstantsFrames.EditSettingsApiNotification.saveindice = 0;
             ConstantsFrames.EditSettingsApiNotification.saveFlowlist(false);
         }
 
