@@ -147,6 +147,18 @@ namespace Tests
                     Assert.Equal("ENVIADOS: 1", apiConnect.label1.Text);
                     await Ui.Until(() => app.Api.Updates.Count == 2);
                     Assert.Equal(new[] { "100 True", "101 False" }, app.Api.Updates.Select(u => u["id"] + " " + u["status"]).OrderBy(u => u));
+
+                    // The resend sends every flow; the record's filled text stands only in its own campaign's flow.
+                    ConstantsApiNotification.messagesModel.Add(new MessageModel
+                    {
+                        campaign = "Cobranca",
+                        message = "Pague [Nome]",
+                        messages = { new ModelSerializeMessages { messageobject = new ObjectValue { nameobject = "MessageForm", listobjects = "Pague [Nome]" } } }
+                    });
+                    await InjectJavaScript.injectScript("window.sent = []; WAPI.checkNumberStatus = function () { return Promise.resolve({ numberExists: true }); };");
+                    App002.Click(apiConnect.sendBtnPendentes);
+                    await Ui.Until(() => apiConnect.label1.Text == "ENVIADOS: 2");
+                    Assert.Equal(new object[] { "55021912345678@c.us Olá Joao Souza", "55021912345678@c.us Pague [Nome]" }, (object[])(await InjectJavaScript.injectScript("window.sent")).Result);
                 });
             }
         }

@@ -450,8 +450,8 @@ namespace APIFentaVia.Control.ApiNotification
                                                 break;
                                             case "MessageForm":
                                                 delaymessage = message.messageobject.delay;
-                                                // The template text goes out as verifyVariables filled it for this record.
-                                                modelmessageFlow = message.messageobject.listobjects == messageflow.message ? item.MessageText : message.messageobject.listobjects.ToString();
+                                                // The template text goes out as verifyVariables filled it for this record, in its own campaign's flow only.
+                                                modelmessageFlow = messageflow.campaign == item.Origin && message.messageobject.listobjects == messageflow.message ? item.MessageText : message.messageobject.listobjects.ToString();
                                                 break;
                                         }
                                         Console.WriteLine("teste: " + modelmessageFlow);
