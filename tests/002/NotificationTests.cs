@@ -46,6 +46,9 @@ namespace Tests
                     var editor = new EditSettingsApiNotification();
                     await Ui.Until(() => editor.dataGridProjets.Rows.Count == 1);
                     Assert.Equal("Loja Exemplo", editor.dataGridProjets.Rows[0].Cells[0].Value);
+                    editor.dataGridProjets.Rows.Clear();
+                    App002.Click(editor.updateProjects);
+                    await Ui.Until(() => editor.dataGridProjets.Rows.Count == 1);
                     editor.Show();
 
                     Assert.Equal(new[] { "Nome", "DDD", "Numero", "Data", "Mensagem" }, editor.dgvInternalVariables.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
@@ -57,6 +60,18 @@ namespace Tests
                     editor.dgvPossibleVariables.EndEdit();
                     Assert.Equal(new[] { "nome" }, Settings.Default.variables[0].PossibleVariables);
 
+                    // Refusals warn with a message box; the timer closes it so the test does not wait on it.
+                    var warnings = new List<string>();
+                    var closer = new Timer { Interval = 20 };
+                    closer.Tick += (s, e) =>
+                    {
+                        foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                        {
+                            warnings.Add(box.Text);
+                            box.Close();
+                        }
+                    };
+                    closer.Start();
                     App002.Click(editor.addTabMessage);
                     var flow1 = (TabControlFlow)editor.tabControler.TabPages[0].Controls["TabControlFlow"];
                     await Ui.Until(() => flow1.cbCampanhas.Items.Count == 3);
@@ -67,6 +82,8 @@ namespace Tests
                     var flow2 = (TabControlFlow)editor.tabControler.TabPages[1].Controls["TabControlFlow"];
                     App002.Click(flow2.mediaAdd);
                     var media = (MediaForm)flow2.flowmedias.Controls[0];
+                    App002.Click(editor.savesettings);
+                    Assert.Equal(new[] { "Aviso" }, warnings);
                     media.MediaFile = new ModelMediasFlow { Name = "boleto.pdf", File = Path.Combine(app.Dir, "boleto.pdf"), Extension = ".pdf" };
                     media.Delay = 1000;
                     App002.Click(editor.savesettings);
@@ -87,7 +104,17 @@ namespace Tests
                     await Ui.Until(() => reloaded1.cbCampanhas.Items.Count == 3);
                     Assert.Equal("Boas-vindas", reloaded1.cbCampanhas.SelectedItem);
                     Assert.Equal("Olá [Nome]", ((MessageForm)reloaded1.flowmedias.Controls[0]).TextMessage);
+                    // A step removal, refused (a media right of the message) or not, saves each tab once and keeps the editor open.
+                    App002.Click(reloaded1.mediaAdd);
+                    var media1 = (MediaForm)reloaded1.flowmedias.Controls[1];
+                    media1.MediaFile = media.MediaFile;
+                    App002.Click(((MessageForm)reloaded1.flowmedias.Controls[0]).btnRemove);
+                    Assert.Equal(new[] { 2, 1 }, Settings.Default.messageModels.Select(m => m.messages.Count));
+                    App002.Click(media1.btnRemove);
+                    Assert.Equal(new[] { 1, 1 }, Settings.Default.messageModels.Select(m => m.messages.Count));
+                    Assert.True(again.Visible);
                     again.Close();
+                    closer.Dispose();
                 });
             }
         }
@@ -120,6 +147,18 @@ namespace Tests
                     Assert.Equal("ENVIADOS: 1", apiConnect.label1.Text);
                     await Ui.Until(() => app.Api.Updates.Count == 2);
                     Assert.Equal(new[] { "100 True", "101 False" }, app.Api.Updates.Select(u => u["id"] + " " + u["status"]).OrderBy(u => u));
+
+                    // The resend sends every flow; the record's filled text stands only in its own campaign's flow.
+                    ConstantsApiNotification.messagesModel.Add(new MessageModel
+                    {
+                        campaign = "Cobranca",
+                        message = "Pague [Nome]",
+                        messages = { new ModelSerializeMessages { messageobject = new ObjectValue { nameobject = "MessageForm", listobjects = "Pague [Nome]" } } }
+                    });
+                    await InjectJavaScript.injectScript("window.sent = []; WAPI.checkNumberStatus = function () { return Promise.resolve({ numberExists: true }); };");
+                    App002.Click(apiConnect.sendBtnPendentes);
+                    await Ui.Until(() => apiConnect.label1.Text == "ENVIADOS: 2");
+                    Assert.Equal(new object[] { "55021912345678@c.us Olá Joao Souza", "55021912345678@c.us Pague [Nome]" }, (object[])(await InjectJavaScript.injectScript("window.sent")).Result);
                 });
             }
         }
