@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Threading.Tasks;
@@ -50,6 +52,22 @@ namespace Tests
         }
 
         public static void Run(Action body) => Run(() => { body(); return Task.CompletedTask; });
+
+        /// <summary>Closes each message box as it opens and adds its title to the list, until disposed.</summary>
+        public static IDisposable CloseMessageBoxes(List<string> titles)
+        {
+            var closer = new System.Windows.Forms.Timer { Interval = 20 };
+            closer.Tick += (s, e) =>
+            {
+                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    titles.Add(box.Text);
+                    box.Close();
+                }
+            };
+            closer.Start();
+            return closer;
+        }
 
         /// <summary>Lets the message loop run until the condition holds.</summary>
         public static async Task Until(Func<bool> condition, int timeoutMs = 20000)

@@ -60,18 +60,9 @@ namespace Tests
                     editor.dgvPossibleVariables.EndEdit();
                     Assert.Equal(new[] { "nome" }, Settings.Default.variables[0].PossibleVariables);
 
-                    // Refusals warn with a message box; the timer closes it so the test does not wait on it.
+                    // Refusals warn with a message box; it is closed as it opens, so the test does not wait on it.
                     var warnings = new List<string>();
-                    var closer = new Timer { Interval = 20 };
-                    closer.Tick += (s, e) =>
-                    {
-                        foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                        {
-                            warnings.Add(box.Text);
-                            box.Close();
-                        }
-                    };
-                    closer.Start();
+                    var closer = Ui.CloseMessageBoxes(warnings);
                     App002.Click(editor.addTabMessage);
                     var flow1 = (TabControlFlow)editor.tabControler.TabPages[0].Controls["TabControlFlow"];
                     await Ui.Until(() => flow1.cbCampanhas.Items.Count == 3);

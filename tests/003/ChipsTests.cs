@@ -55,21 +55,12 @@ namespace Tests
         [Fact]
         public void EditDialogRefusesAnInvalidName() => Ui.Run(() =>
         {
-            // The dialog warns with a message box; the timer closes it so the test does not wait on it.
+            // The dialog warns with a message box; it is closed as it opens, so the test does not wait on it.
             var warnings = new List<string>();
-            var closer = new Timer { Interval = 20 };
-            closer.Tick += (s, e) =>
-            {
-                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    warnings.Add(box.Text);
-                    box.Close();
-                }
-            };
+            var closer = Ui.CloseMessageBoxes(warnings);
             using (var dialog = new VariableEditDialog { VariableName = "1nome", VariableValue = "Ana" })
             {
                 dialog.Show();
-                closer.Start();
                 dialog.DialogResult = DialogResult.OK;
                 dialog.Close();
                 Assert.Equal(new[] { "Validação" }, warnings);
