@@ -80,7 +80,7 @@ namespace WAPIHelper
             webView21.Invoke(new MethodInvoker(async delegate
             {
                 exJS = "await window.FMARK.markComposing(" + ToJsLiteral(number + "@c.us") + ", " + Convert.ToInt32(interval) + ")";
-                await webView21.ExecuteScriptAsync(exJS);
+                await injectScript(exJS, webView21);
             }));
             Thread.Sleep(interval);
 
@@ -404,7 +404,7 @@ namespace WAPIHelper
             // Executa o script no WebView2 de forma segura (thread-safe)
             webView21.Invoke(new MethodInvoker(async () =>
             {
-                await webView21.ExecuteScriptAsync(exJS);
+                await injectScript(exJS, webView21);
             }));
         }
 
@@ -910,7 +910,7 @@ namespace WAPIHelper
 
             if (!string.IsNullOrEmpty(resultInitScript.ToString()))
             {
-                messages = JsonConvert.DeserializeObject<List<UnReadMessagesModel>>(resultInitScript.ToString());
+                messages = JsonConvert.DeserializeObject<List<UnReadMessagesModel>>(ToolsUtils.CleanResponseJson(resultInitScript.ToString()));
             }
             return messages;
 
@@ -1494,8 +1494,8 @@ namespace WAPIHelper
         .map(item => item.__x_id._serialized);
         }
 
-        let serializedIds;
-    let result = window.FMARK.getParticipants(" + ToJsLiteral(id) + @");
+        var serializedIds = undefined;
+    var result = window.FMARK.getParticipants(" + ToJsLiteral(id) + @");
     result.then(data => {
         serializedIds = getSerializedIds(data);
     });
@@ -1530,7 +1530,7 @@ namespace WAPIHelper
 
             driver.Invoke(new MethodInvoker(async delegate
             {
-                await driver.ExecuteScriptAsync(exJs);
+                await injectScript(exJs, driver);
             }));
             Thread.Sleep(1000);
             exJs = "window.serializedIds";

@@ -72,10 +72,12 @@ namespace Tests.WAPI
                 {
                     enquetes = new List<EnqueteModel> { new EnqueteModel { pollname = text, linhas = new List<EnqueteLinha> { new EnqueteLinha { opcao = text } } } }
                 }, "5511987654321");
+                WPPHelperX.sendTextMessageWithPreviewMention(webView, "120363@g.us", text, new List<string> { "5511911112222@c.us" }, isGroup: true);
 
                 var calls = await Calls(webView);
-                Assert.Equal(new[] { text, text, text }, calls.Select(c => (string)c[2]));
+                Assert.Equal(new[] { text, text, text, text }, calls.Select(c => (string)c[2]));
                 Assert.Equal(text, (string)calls[2][3][0]);
+                Assert.Equal("5511911112222@c.us", (string)calls[3][3]["mentionedList"][0]);
             });
         }
 
@@ -113,6 +115,31 @@ namespace Tests.WAPI
                 Assert.False(await WPPHelperX.GetGroup__x_canSend(webView, "2@g.us"));
                 Assert.True(await WPPHelperX.CreateGroup(webView, "Clientes", "5511987654321"));
                 Assert.Equal(new[] { "Clientes", "5511987654321" }, (await Calls(webView))[0].Select(v => (string)v));
+            });
+        }
+
+        [Fact]
+        public void Group_member_lists_are_those_of_the_group_asked_each_time()
+        {
+            Ui.Run(async () =>
+            {
+                var webView = await Page("{ getParticipants: function (id) { return Promise.resolve([{ __x_id: { _serialized: id + '-a' } }, { __x_id: { _serialized: id + '-admin' }, __x_isAdmin: true }]); }," +
+                    " getGroupMemberCustom: function (id) { return Promise.resolve().then(function () { window.serializedIds = [id + '-a', id + '-admin']; }); } }");
+
+                Assert.Equal(new[] { "1@g.us-a" }, await Task.Run(() => WPPHelperX.GetGroupExludeAdmin(webView, "1@g.us")));
+                Assert.Equal(new[] { "2@g.us-a" }, await Task.Run(() => WPPHelperX.GetGroupExludeAdmin(webView, "2@g.us")));
+                Assert.Equal(new[] { "3@g.us-a", "3@g.us-admin" }, await Task.Run(() => WPPHelperX.GetAllGroupMembers(webView, "3@g.us")));
+            });
+        }
+
+        [Fact]
+        public void GetAllUnreadMessages2_reads_each_unread_message()
+        {
+            Ui.Run(async () =>
+            {
+                var webView = await Page("{ getAllUnreadMessagesCustom: function (arr) { arr.push({ id: 'm1', body: 'oi' }, { id: 'm2', body: 'tudo \"bem\"?' }); } }");
+
+                Assert.Equal(2, (await WPPHelperX.GetAllUnreadMessages2(webView)).Count);
             });
         }
     }
