@@ -356,6 +356,7 @@ namespace WAPIHelper
 
                     result = await webView21.ExecuteScriptAsync(exJS);
                 }));
+                while (result == "") System.Threading.Thread.Sleep(100);
             }
             catch (Exception)
             {
@@ -571,6 +572,7 @@ namespace WAPIHelper
 
                     result = await webView21.ExecuteScriptAsync(exJS);
                 }));
+                while (result == "") System.Threading.Thread.Sleep(100);
             }
             catch (Exception)
             {
@@ -1304,6 +1306,7 @@ namespace WAPIHelper
             {
                 jsonList = await webView21.ExecuteScriptAsync(returnscript);
             }));
+            while (jsonList == "") await Task.Delay(100);
 
 
             if (jsonList != null)
@@ -1512,6 +1515,7 @@ namespace WAPIHelper
             {
                 result = await driver.CoreWebView2.ExecuteScriptAsync("serializedIds");
             }));
+            while (result == "") await Task.Delay(100);
 
             return JsonConvert.DeserializeObject<List<string>>(result);
         }
@@ -1539,6 +1543,7 @@ namespace WAPIHelper
             {
                 result = await driver.CoreWebView2.ExecuteScriptAsync(exJs);
             }));
+            while (result == "") Thread.Sleep(100);
             Thread.Sleep(1000);
 
             return JsonConvert.DeserializeObject<List<string>>(result);
