@@ -80,7 +80,7 @@ namespace WAPIHelper
             webView21.Invoke(new MethodInvoker(async delegate
             {
                 exJS = "await window.FMARK.markComposing(" + ToJsLiteral(number + "@c.us") + ", " + Convert.ToInt32(interval) + ")";
-                await webView21.ExecuteScriptAsync(exJS);
+                await injectScript(exJS, webView21);
             }));
             Thread.Sleep(interval);
 
@@ -356,6 +356,7 @@ namespace WAPIHelper
 
                     result = await webView21.ExecuteScriptAsync(exJS);
                 }));
+                while (result == "") System.Threading.Thread.Sleep(100);
             }
             catch (Exception)
             {
@@ -404,7 +405,7 @@ namespace WAPIHelper
             // Executa o script no WebView2 de forma segura (thread-safe)
             webView21.Invoke(new MethodInvoker(async () =>
             {
-                await webView21.ExecuteScriptAsync(exJS);
+                await injectScript(exJS, webView21);
             }));
         }
 
@@ -571,6 +572,7 @@ namespace WAPIHelper
 
                     result = await webView21.ExecuteScriptAsync(exJS);
                 }));
+                while (result == "") System.Threading.Thread.Sleep(100);
             }
             catch (Exception)
             {
@@ -910,7 +912,7 @@ namespace WAPIHelper
 
             if (!string.IsNullOrEmpty(resultInitScript.ToString()))
             {
-                messages = JsonConvert.DeserializeObject<List<UnReadMessagesModel>>(resultInitScript.ToString());
+                messages = JsonConvert.DeserializeObject<List<UnReadMessagesModel>>(ToolsUtils.CleanResponseJson(resultInitScript.ToString()));
             }
             return messages;
 
@@ -1304,6 +1306,7 @@ namespace WAPIHelper
             {
                 jsonList = await webView21.ExecuteScriptAsync(returnscript);
             }));
+            while (jsonList == "") await Task.Delay(100);
 
 
             if (jsonList != null)
@@ -1494,8 +1497,8 @@ namespace WAPIHelper
         .map(item => item.__x_id._serialized);
         }
 
-        let serializedIds;
-    let result = window.FMARK.getParticipants(" + ToJsLiteral(id) + @");
+        var serializedIds = undefined;
+    var result = window.FMARK.getParticipants(" + ToJsLiteral(id) + @");
     result.then(data => {
         serializedIds = getSerializedIds(data);
     });
@@ -1512,6 +1515,7 @@ namespace WAPIHelper
             {
                 result = await driver.CoreWebView2.ExecuteScriptAsync("serializedIds");
             }));
+            while (result == "") await Task.Delay(100);
 
             return JsonConvert.DeserializeObject<List<string>>(result);
         }
@@ -1530,7 +1534,7 @@ namespace WAPIHelper
 
             driver.Invoke(new MethodInvoker(async delegate
             {
-                await driver.ExecuteScriptAsync(exJs);
+                await injectScript(exJs, driver);
             }));
             Thread.Sleep(1000);
             exJs = "window.serializedIds";
@@ -1539,6 +1543,7 @@ namespace WAPIHelper
             {
                 result = await driver.CoreWebView2.ExecuteScriptAsync(exJs);
             }));
+            while (result == "") Thread.Sleep(100);
             Thread.Sleep(1000);
 
             return JsonConvert.DeserializeObject<List<string>>(result);
