@@ -69,7 +69,7 @@ namespace Tests
         [Fact]
         public void Style_saved_by_FrmCustom_is_what_FrmSplash_loads_into_the_windows()
         {
-            Ui.Run(async () =>
+            Ui.Run(() =>
             {
                 FrmSplash.LoadStyleConfig();
                 var initial = new FrmInitial();
@@ -77,7 +77,6 @@ namespace Tests
                 Assert.Equal(FrmInitial.ProgramName, Get<MaterialTextBox2>(custom, "TxtBoxProgramName").Text);
 
                 // What BtnColorSave_Click copies from the panels before it saves and restarts the program.
-                custom.ProgramName = "Meu Programa";
                 custom.ProgramImage = FrmCustom.ImageToBase64(new Bitmap(8, 8));
                 custom.PrimaryColor = Color.FromArgb(10, 20, 30);
                 custom.DarkColor = Color.FromArgb(40, 50, 60);
@@ -85,8 +84,13 @@ namespace Tests
                 custom.AccentColor = Color.FromArgb(100, 110, 120);
                 custom.ThemeShade = TextShade.BLACK;
                 custom.Theme = MaterialSkinManager.Themes.DARK;
-                typeof(FrmCustom).GetMethod("SaveConfig", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(custom, null);
-                await Ui.Until(() => { try { return JObject.Parse(File.ReadAllText("StyleConfig.json")) != null; } catch { return false; } });
+                // The program restarts right after the save, so the file is whole when SaveConfig returns.
+                foreach (var name in new[] { "Primeiro", "Segundo", "Meu Programa" })
+                {
+                    custom.ProgramName = name;
+                    typeof(FrmCustom).GetMethod("SaveConfig", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(custom, null);
+                    Assert.Equal(name, (string)JObject.Parse(File.ReadAllText("StyleConfig.json"))["ProgramName"]);
+                }
                 custom.Dispose();
 
                 FrmSplash.LoadStyleConfig();

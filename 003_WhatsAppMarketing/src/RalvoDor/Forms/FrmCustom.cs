@@ -186,10 +186,13 @@ namespace RalvoDor.Forms {
                 if (dialog.ShowDialog() == DialogResult.OK) {
                     try {
                         // Image.FromFile keeps the file open for as long as the image lives. Both
-                        // picture boxes share this one Image instance.
+                        // picture boxes share this one Image instance; the one picked before is
+                        // disposed, unless it is the program's own logo.
                         Image image = Image.FromFile(dialog.FileName);
+                        Image previous = PicNewLogoImage.Image;
                         PicNewLogoImage.Image = image;
                         PreviewPicLogoImage.Image = image;
+                        if (previous != FrmInitial.ProgramImage) previous?.Dispose();
                     } catch (Exception ex) {
                         MessageBox.Show("Error: " + ex.Message);
                     }
@@ -199,10 +202,10 @@ namespace RalvoDor.Forms {
 
         /// <summary>
         /// This writes the public fields, not the panels, so BtnColorSave_Click must copy the panel
-        /// values first. The path is relative to the working directory. Failures reach only the
-        /// console.
+        /// values first. The path is relative to the working directory. The file is written before
+        /// it returns, as the program restarts right after. A failure is shown to the user.
         /// </summary>
-        private async void SaveConfig() {
+        private void SaveConfig() {
             try {
                 CustomFormConfig config = new CustomFormConfig {
                     ProgramName = this.ProgramName,
@@ -220,9 +223,9 @@ namespace RalvoDor.Forms {
                 string jsonString = JsonConvert.SerializeObject(config, Formatting.Indented);
 
 
-                await Task.Run(() => File.WriteAllText(_configFile, jsonString));
+                File.WriteAllText(_configFile, jsonString);
             } catch (Exception ex) {
-                Console.WriteLine(ex.Message);
+                MessageBox.Show(ex.Message, "Erro ao salvar", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
