@@ -192,6 +192,8 @@ namespace Tests
                     var owner = new WaAutoReplyForm();
                     var config = new botconfig(owner);
                     config.Show();
+                    // At the default size every card, the OpenAI one too, lies within the client area.
+                    Assert.All(config.Controls.OfType<MaterialCard>(), card => Assert.True(config.ClientRectangle.Contains(card.Bounds), card.Name));
 
                     config.useaichecbox.Checked = true;
                     Assert.True(config.txtapikey.Visible);

@@ -138,7 +138,7 @@ namespace WASender
 
         /// <summary>
         /// The file is written before the globals are applied, so a failed write leaves Constantes
-        /// unchanged. The failure is only logged, and the dialog still closes.
+        /// unchanged. The failure is shown to the user, and the dialog still closes.
         /// </summary>
         private void botconfig_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -180,7 +180,7 @@ namespace WASender
             }
             catch(Exception ex)
             {
-                Console.WriteLine("erro: "+ex.Message);
+                MessageBox.Show("erro: " + ex.Message, "Configurações Avançadas", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             }
 
@@ -581,7 +581,7 @@ namespace WASender
             // 
             AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;
-            ClientSize = new System.Drawing.Size(382, 414);
+            ClientSize = new System.Drawing.Size(780, 414);
             Controls.Add(materialCard4);
             Controls.Add(materialCard3);
             Controls.Add(materialCard1);
