@@ -96,6 +96,31 @@ namespace Tests
             again.Close();
         });
 
+        [Fact]
+        public void BotGPT_OpensWithNoSessionStoredAndAfterASaveWithoutMetaSession() => Ui.Run(() =>
+        {
+            // A profile without sessions while none is stored.
+            GeneralModule.BotProfile = new BotModel { SystemMessage = "Responda pela loja" };
+            var empty = new BotGPT(new controladorbots(), new CancellationTokenSource());
+            empty.Show();
+            Assert.Equal("Responda pela loja", empty.TextBoxSystemMessage.Text);
+            empty.Close();
+
+            // Saved in ChatGPT mode with no Meta session chosen, then opened again in the same run.
+            new SqLiteBaseRepository().AddSession("Loja");
+            var form = new BotGPT(new controladorbots(), new CancellationTokenSource());
+            form.Show();
+            Find<ComboBox>(form, "cbSelectBrowser").SelectedItem = "Loja";
+            Find<RadioButton>(form, "RadioButtonShortAnswer").Checked = true;
+            Find<Button>(form, "btnSaveConfig").PerformClick();
+            form.Close();
+            var again = new BotGPT(new controladorbots(), new CancellationTokenSource());
+            again.Show();
+            Assert.Equal("Loja", Find<ComboBox>(again, "cbSelectBrowser").SelectedItem);
+            Assert.True(Find<RadioButton>(again, "RadioButtonShortAnswer").Checked);
+            again.Close();
+        });
+
         private static string Post(string from, string id, string body, long t, bool fromMe = false, bool isNewMsg = true) =>
             "window.chrome.webview.postMessage(" + JsonConvert.SerializeObject(new
             {

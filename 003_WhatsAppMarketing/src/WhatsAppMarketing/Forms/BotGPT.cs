@@ -205,14 +205,13 @@ namespace WhatsAppMarketing.Forms
             // Atualiza os controles básicos
             if (profile.Browsers != null && profile.Browsers.Any())
             {
-                cbSelectBrowser.SelectedItem = profile.Browsers.First().sessionName;
+                cbSelectBrowser.SelectedItem = profile.Browsers.First()?.sessionName;
             }
             else
             {
-                // With no saved session the first list item is chosen. This needs cbSelectBrowser
-                // to hold at least one item, since SelectedIndex = 0 on an empty list throws
-                // ArgumentOutOfRangeException.
-                cbSelectBrowser.SelectedIndex = 0;
+                // With no saved session the first list item is chosen; with no stored session
+                // nothing is selected.
+                cbSelectBrowser.SelectedIndex = cbSelectBrowser.Items.Count > 0 ? 0 : -1;
             }
 
             // Assigning Checked raises CheckedChanged, which swaps the visible provider panel.
@@ -225,10 +224,11 @@ namespace WhatsAppMarketing.Forms
             if (profile.Browsers != null && profile.Browsers.Count > 1)
             {
                 // Replaces the Meta control's model object outright. With fewer than two entries
-                // the existing object is kept.
+                // the existing object is kept. SetBotProfile leaves an entry null when no session
+                // was chosen for it.
                 metaGptControl.ModelMetaGptControl = new ModelMetaGptControl
                 {
-                    browserSelected = profile.Browsers[1].sessionName ?? "",
+                    browserSelected = profile.Browsers[1]?.sessionName ?? "",
                 };
             }
 
