@@ -133,6 +133,8 @@ namespace WhatsAppMarketing.Forms
         {
             try
             {
+                // Attached before the style file is read, so chip clicks work whatever the file holds.
+                webBrowserSingle.DocumentCompleted += WebBrowserSingle_DocumentCompleted;
                 // _configFile is a bare file name, so it resolves against the process's current
                 // directory, not the executable's folder.
                 if (!File.Exists(_configFile))
@@ -159,10 +161,6 @@ namespace WhatsAppMarketing.Forms
 
 
 
-                // This line is reached only when StyleConfig.json exists and parses without an
-                // exception. Otherwise DocumentCompleted is never attached, and chip clicks rely
-                // only on the explicit SetupEventHandlers calls elsewhere in this form.
-                webBrowserSingle.DocumentCompleted += WebBrowserSingle_DocumentCompleted;
             }
             catch { }
 
