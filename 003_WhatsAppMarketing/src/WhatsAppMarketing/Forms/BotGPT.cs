@@ -1491,8 +1491,9 @@ namespace WhatsAppMarketing.Forms
 
 
                 // Atualiza os dados do chip
-                chip.SetAttribute("data-name", System.Web.HttpUtility.HtmlEncode(newName));
-                chip.SetAttribute("data-variable", System.Web.HttpUtility.HtmlEncode(newVariable));
+                // SetAttribute stores the text as it is (no HTML parser decodes it), so it is not encoded.
+                chip.SetAttribute("data-name", newName);
+                chip.SetAttribute("data-variable", newVariable);
 
                 // Atualiza o tipo
                 string newType = DetectVariableType(newVariable);
