@@ -1629,8 +1629,8 @@ namespace WhatsAppMarketing.Forms
                         Console.WriteLine($"Carregando variável: {vm.Name} = {vm.Value}");
 
                         // The first valid entry rebuilds the document, which discards any chips
-                        // already present. Later entries are appended about 100 ms after this loop
-                        // ends.
+                        // already present. Later entries are appended once the rebuilt document has
+                        // finished loading, polled every 100 ms.
                         if (isFirstVariable)
                         {
                             // Para a primeira variável, cria o conteúdo inicial
@@ -1641,10 +1641,11 @@ namespace WhatsAppMarketing.Forms
                         {
                             // Para as demais, adiciona progressivamente
                             System.Windows.Forms.Timer addTimer = new System.Windows.Forms.Timer();
-                            // Each entry gets its own one-shot timer. vm and id are per-iteration
-                            // variables, so each timer adds its own entry.
+                            // Each entry gets its own timer, which adds it once. vm and id are
+                            // per-iteration variables, so each timer adds its own entry.
                             addTimer.Interval = 100;
                             addTimer.Tick += (s2, e2) => {
+                                if (webBrowserSingle.ReadyState != WebBrowserReadyState.Complete) return;
                                 try
                                 {
                                     AddVariableToExistingContent(webBrowserSingle, vm.Name, vm.Value, id);
