@@ -580,10 +580,10 @@ namespace Graphics
         {
             if (e.MouseButtonsPressed == MouseButtons.Left)
             {
-                // Only the innermost element under the pointer is read, and its parents are not
-                // searched for data-action. The action attributes must therefore sit on the
-                // element that receives the click.
+                // The innermost element under the pointer may be a part of a chip or button (its
+                // label or the plus sign), so its parents are searched for the nearest data-action.
                 var element = webBrowser.Document.GetElementFromPoint(e.ClientMousePosition);
+                while (element != null && string.IsNullOrEmpty(element.GetAttribute("data-action"))) element = element.Parent;
                 if (element != null)
                 {
                     HandleElementClick(element);
@@ -712,7 +712,7 @@ namespace Graphics
                     {
                         // Other chips are cleared first so that at most one chip carries the
                         // selected class.
-                        if (element.GetAttribute("className")?.Contains("variable-chip selected") == true)
+                        if (element.GetAttribute("className")?.Contains(" selected") == true)
                         {
                             var elementClass = element.GetAttribute("className");
                             element.SetAttribute("className", elementClass.Replace(" selected", ""));
