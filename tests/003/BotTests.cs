@@ -188,6 +188,33 @@ namespace Tests
         }, 90000);
 
         [Fact]
+        public void MetaPath_EachUserGetsTheReplyToTheirOwnMessage() => Ui.Run(async () =>
+        {
+            var (bot, user, meta) = await StartBot();
+            try
+            {
+                const string Other = "5511988880000@c.us";
+                await user.ExecuteScriptAsync(Post(UserNumber, "false_u1", "Qual o horário?", 1000));
+                await Ui.Until(() => Sent(meta).Count == 1);
+                await user.ExecuteScriptAsync(Post(Other, "false_o1", "Qual o endereço?", 1002));
+                await Ui.Until(() => Sent(meta).Count == 2);
+
+                // Meta has answered both users before the first answer is passed on.
+                await meta.ExecuteScriptAsync("window.history = [{ Id: 'r1', FromMe: false, Body: 'Abrimos às 9h', Timestamp: 1005, Type: 'chat' }," +
+                    " { Id: 'r2', FromMe: false, Body: 'Rua Azul, 10', Timestamp: 1007, Type: 'chat' }]");
+                await meta.ExecuteScriptAsync(Post(MetaNumber, "false_m1", "Abrimos às 9h", 1005));
+                await meta.ExecuteScriptAsync(Post(MetaNumber, "false_m2", "Rua Azul, 10", 1007));
+                await Ui.Until(() => Sent(user).Count == 2, 60000);
+                Assert.Equal(new[] { UserNumber + " Abrimos às 9h", Other + " Rua Azul, 10" }, Sent(user).Select(m => m["to"] + " " + m["text"]));
+            }
+            finally
+            {
+                bot.Close();
+                WaSenderBrowser.Instance.Dispose();
+            }
+        }, 90000);
+
+        [Fact]
         public void OpenAIPath_MarksComposingAndSeenBeforeAskingOpenAI() => Ui.Run(async () =>
         {
             var (bot, user, meta) = await StartBot(openAI: true);

@@ -41,6 +41,8 @@ namespace WhatsAppMarketing.Forms
         private readonly List<(Command Command, string id)> metaMessageMap = new List<(Command Command, string id)>();
         // Use HashSet para controle de concorrência
         private readonly HashSet<string> processedOpenAIMessageIds = new HashSet<string>();
+        // Respostas da Meta já entregues, para que cada uma vá a um só usuário
+        private readonly HashSet<string> answeredMetaReplyIds = new HashSet<string>();
         private readonly Dictionary<string, MessageTracker> messageTrackers = new Dictionary<string, MessageTracker>();
         private readonly object trackerLock = new object();
         public Microsoft.Web.WebView2.WinForms.WebView2 webView;
@@ -540,13 +542,14 @@ namespace WhatsAppMarketing.Forms
                                      .OrderBy(m => m.Timestamp)
                                      .ToList();
 
-                    // Busca resposta válida: não é nossa, não está vazia, é posterior
+                    // Busca resposta válida: não é nossa, não está vazia, é posterior e ainda não foi entregue
                     var validResponses = messages
     .Where(msg => !msg.FromMe &&
                  !string.IsNullOrEmpty(msg.Body) &&
+                 !answeredMetaReplyIds.Contains(msg.Id) &&
                  msg.Timestamp > tracker.Timestamp && // Posterior à mensagem original
-                 (msg.Timestamp - tracker.Timestamp) <= (1000 * 60 * 1)) // tempo máximo de espera em milissegundos (1 minuto)
-    .OrderByDescending(msg => msg.Timestamp) // Pega a mais recente
+                 (msg.Timestamp - tracker.Timestamp) <= 60) // tempo máximo de espera em segundos (1 minuto)
+    .OrderBy(msg => msg.Timestamp) // Pega a mais antiga: a Meta responde na ordem das perguntas
     .ToList();
 
                     if (validResponses.Any())
@@ -595,6 +598,7 @@ namespace WhatsAppMarketing.Forms
 
             if (bestCandidate != null)
             {
+                answeredMetaReplyIds.Add(bestCandidate.Id);
                 Console.WriteLine($"Resposta estabilizada após {attemptCount} tentativas. Tamanho final: {bestCandidate.Body.Length} caracteres");
             }
 
@@ -651,9 +655,9 @@ namespace WhatsAppMarketing.Forms
         {
             lock (trackerLock)
             {
-                var currentTime = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+                var currentTime = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
                 var oldTrackers = messageTrackers.Values
-                    .Where(t => currentTime - t.Timestamp > 300000) // 5 minutos em milissegundos
+                    .Where(t => currentTime - t.Timestamp > 300) // 5 minutos em segundos
                     .ToList();
 
                 foreach (var tracker in oldTrackers)
@@ -748,7 +752,11 @@ namespace WhatsAppMarketing.Forms
 
                 string transcription = await converter.ConvertOggToTextAsync(audioFilePath);
 
-                // 6. Excluir o arquivo se for temporário
+                return  transcription;
+                }
+                finally { 
+                MediaFoundationApi.Shutdown();
+                // 6. Excluir o arquivo se for temporário, também quando a conversão falha
                 if (isTemporaryFile && File.Exists(audioFilePath))
                 {
                     try
@@ -760,11 +768,6 @@ namespace WhatsAppMarketing.Forms
                         Console.WriteLine($"Aviso: Não foi possível excluir o arquivo temporário: {ex.Message}");
                     }
                 }
-
-                return  transcription;
-                }
-                finally { 
-                MediaFoundationApi.Shutdown();
     }
                 }
                 catch (FormatException ex)
