@@ -96,6 +96,31 @@ namespace Tests
             again.Close();
         });
 
+        [Fact]
+        public void BotGPT_OpensWithNoSessionStoredAndAfterASaveWithoutMetaSession() => Ui.Run(() =>
+        {
+            // A profile without sessions while none is stored.
+            GeneralModule.BotProfile = new BotModel { SystemMessage = "Responda pela loja" };
+            var empty = new BotGPT(new controladorbots(), new CancellationTokenSource());
+            empty.Show();
+            Assert.Equal("Responda pela loja", empty.TextBoxSystemMessage.Text);
+            empty.Close();
+
+            // Saved in ChatGPT mode with no Meta session chosen, then opened again in the same run.
+            new SqLiteBaseRepository().AddSession("Loja");
+            var form = new BotGPT(new controladorbots(), new CancellationTokenSource());
+            form.Show();
+            Find<ComboBox>(form, "cbSelectBrowser").SelectedItem = "Loja";
+            Find<RadioButton>(form, "RadioButtonShortAnswer").Checked = true;
+            Find<Button>(form, "btnSaveConfig").PerformClick();
+            form.Close();
+            var again = new BotGPT(new controladorbots(), new CancellationTokenSource());
+            again.Show();
+            Assert.Equal("Loja", Find<ComboBox>(again, "cbSelectBrowser").SelectedItem);
+            Assert.True(Find<RadioButton>(again, "RadioButtonShortAnswer").Checked);
+            again.Close();
+        });
+
         private static string Post(string from, string id, string body, long t, bool fromMe = false, bool isNewMsg = true) =>
             "window.chrome.webview.postMessage(" + JsonConvert.SerializeObject(new
             {
@@ -154,6 +179,33 @@ namespace Tests
                 Assert.Equal("Abrimos às 9h na Casa Azul", (string)Sent(user)[0]["text"]);
                 Assert.Equal(new[] { UserNumber }, Sent(user, "seen").Select(v => (string)v));
                 Assert.Equal(new[] { UserNumber }, Sent(user, "composing").Select(v => (string)v).Distinct());
+            }
+            finally
+            {
+                bot.Close();
+                WaSenderBrowser.Instance.Dispose();
+            }
+        }, 90000);
+
+        [Fact]
+        public void MetaPath_EachUserGetsTheReplyToTheirOwnMessage() => Ui.Run(async () =>
+        {
+            var (bot, user, meta) = await StartBot();
+            try
+            {
+                const string Other = "5511988880000@c.us";
+                await user.ExecuteScriptAsync(Post(UserNumber, "false_u1", "Qual o horário?", 1000));
+                await Ui.Until(() => Sent(meta).Count == 1);
+                await user.ExecuteScriptAsync(Post(Other, "false_o1", "Qual o endereço?", 1002));
+                await Ui.Until(() => Sent(meta).Count == 2);
+
+                // Meta has answered both users before the first answer is passed on.
+                await meta.ExecuteScriptAsync("window.history = [{ Id: 'r1', FromMe: false, Body: 'Abrimos às 9h', Timestamp: 1005, Type: 'chat' }," +
+                    " { Id: 'r2', FromMe: false, Body: 'Rua Azul, 10', Timestamp: 1007, Type: 'chat' }]");
+                await meta.ExecuteScriptAsync(Post(MetaNumber, "false_m1", "Abrimos às 9h", 1005));
+                await meta.ExecuteScriptAsync(Post(MetaNumber, "false_m2", "Rua Azul, 10", 1007));
+                await Ui.Until(() => Sent(user).Count == 2, 60000);
+                Assert.Equal(new[] { UserNumber + " Abrimos às 9h", Other + " Rua Azul, 10" }, Sent(user).Select(m => m["to"] + " " + m["text"]));
             }
             finally
             {

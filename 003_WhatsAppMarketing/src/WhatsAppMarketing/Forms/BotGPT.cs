@@ -133,6 +133,8 @@ namespace WhatsAppMarketing.Forms
         {
             try
             {
+                // Attached before the style file is read, so chip clicks work whatever the file holds.
+                webBrowserSingle.DocumentCompleted += WebBrowserSingle_DocumentCompleted;
                 // _configFile is a bare file name, so it resolves against the process's current
                 // directory, not the executable's folder.
                 if (!File.Exists(_configFile))
@@ -159,10 +161,6 @@ namespace WhatsAppMarketing.Forms
 
 
 
-                // This line is reached only when StyleConfig.json exists and parses without an
-                // exception. Otherwise DocumentCompleted is never attached, and chip clicks rely
-                // only on the explicit SetupEventHandlers calls elsewhere in this form.
-                webBrowserSingle.DocumentCompleted += WebBrowserSingle_DocumentCompleted;
             }
             catch { }
 
@@ -205,14 +203,13 @@ namespace WhatsAppMarketing.Forms
             // Atualiza os controles básicos
             if (profile.Browsers != null && profile.Browsers.Any())
             {
-                cbSelectBrowser.SelectedItem = profile.Browsers.First().sessionName;
+                cbSelectBrowser.SelectedItem = profile.Browsers.First()?.sessionName;
             }
             else
             {
-                // With no saved session the first list item is chosen. This needs cbSelectBrowser
-                // to hold at least one item, since SelectedIndex = 0 on an empty list throws
-                // ArgumentOutOfRangeException.
-                cbSelectBrowser.SelectedIndex = 0;
+                // With no saved session the first list item is chosen; with no stored session
+                // nothing is selected.
+                cbSelectBrowser.SelectedIndex = cbSelectBrowser.Items.Count > 0 ? 0 : -1;
             }
 
             // Assigning Checked raises CheckedChanged, which swaps the visible provider panel.
@@ -225,10 +222,11 @@ namespace WhatsAppMarketing.Forms
             if (profile.Browsers != null && profile.Browsers.Count > 1)
             {
                 // Replaces the Meta control's model object outright. With fewer than two entries
-                // the existing object is kept.
+                // the existing object is kept. SetBotProfile leaves an entry null when no session
+                // was chosen for it.
                 metaGptControl.ModelMetaGptControl = new ModelMetaGptControl
                 {
-                    browserSelected = profile.Browsers[1].sessionName ?? "",
+                    browserSelected = profile.Browsers[1]?.sessionName ?? "",
                 };
             }
 
@@ -1493,8 +1491,9 @@ namespace WhatsAppMarketing.Forms
 
 
                 // Atualiza os dados do chip
-                chip.SetAttribute("data-name", System.Web.HttpUtility.HtmlEncode(newName));
-                chip.SetAttribute("data-variable", System.Web.HttpUtility.HtmlEncode(newVariable));
+                // SetAttribute stores the text as it is (no HTML parser decodes it), so it is not encoded.
+                chip.SetAttribute("data-name", newName);
+                chip.SetAttribute("data-variable", newVariable);
 
                 // Atualiza o tipo
                 string newType = DetectVariableType(newVariable);
@@ -1630,8 +1629,8 @@ namespace WhatsAppMarketing.Forms
                         Console.WriteLine($"Carregando variável: {vm.Name} = {vm.Value}");
 
                         // The first valid entry rebuilds the document, which discards any chips
-                        // already present. Later entries are appended about 100 ms after this loop
-                        // ends.
+                        // already present. Later entries are appended once the rebuilt document has
+                        // finished loading, polled every 100 ms.
                         if (isFirstVariable)
                         {
                             // Para a primeira variável, cria o conteúdo inicial
@@ -1642,10 +1641,11 @@ namespace WhatsAppMarketing.Forms
                         {
                             // Para as demais, adiciona progressivamente
                             System.Windows.Forms.Timer addTimer = new System.Windows.Forms.Timer();
-                            // Each entry gets its own one-shot timer. vm and id are per-iteration
-                            // variables, so each timer adds its own entry.
+                            // Each entry gets its own timer, which adds it once. vm and id are
+                            // per-iteration variables, so each timer adds its own entry.
                             addTimer.Interval = 100;
                             addTimer.Tick += (s2, e2) => {
+                                if (webBrowserSingle.ReadyState != WebBrowserReadyState.Complete) return;
                                 try
                                 {
                                     AddVariableToExistingContent(webBrowserSingle, vm.Name, vm.Value, id);
