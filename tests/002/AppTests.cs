@@ -114,6 +114,22 @@ namespace Tests
                 Assert.Equal(128, tinted.GetPixel(1, 0).A);
                 Assert.Equal(250, tinted.GetPixel(1, 0).R);
                 Assert.Equal(0, tinted.GetPixel(2, 0).A);
+
+                // An indexed icon whose palette makes its background transparent keeps that background, in each painter.
+                var indexed = new Bitmap(3, 1, PixelFormat.Format8bppIndexed);
+                var palette = indexed.Palette;
+                palette.Entries[0] = Color.Transparent;
+                indexed.Palette = palette;
+                var button = new Button();
+                var customization = (Customization)FormatterServices.GetUninitializedObject(typeof(Customization));
+                GC.SuppressFinalize(customization);
+                customization.LetraPrincipal = Color.Red;
+                splash.IconPainting(Color.Red, box, indexed);
+                splash.IconPainting(Color.Red, button, indexed);
+                Assert.Equal(new byte[] { 0, 0 }, new[] { ((Bitmap)box.Image).GetPixel(0, 0).A, ((Bitmap)button.Image).GetPixel(0, 0).A });
+                customization.IconPainting(box, indexed);
+                customization.IconPainting(button, indexed);
+                Assert.Equal(new byte[] { 0, 0 }, new[] { ((Bitmap)box.Image).GetPixel(0, 0).A, ((Bitmap)button.Image).GetPixel(0, 0).A });
             });
         }
     }

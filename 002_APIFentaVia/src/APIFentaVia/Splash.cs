@@ -396,7 +396,7 @@ namespace APIFentaVia
             Rectangle rect = new Rectangle(0, 0, imageBitmap.Width, imageBitmap.Height);
 
             System.Drawing.Imaging.BitmapData bmpData = imageBitmap.LockBits(
-                rect, System.Drawing.Imaging.ImageLockMode.ReadOnly, imageBitmap.PixelFormat);
+                rect, System.Drawing.Imaging.ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
 
             try
             {
@@ -475,7 +475,7 @@ namespace APIFentaVia
             Rectangle rect = new Rectangle(0, 0, imageBitmap.Width, imageBitmap.Height);
 
             System.Drawing.Imaging.BitmapData bmpData = imageBitmap.LockBits(
-                rect, System.Drawing.Imaging.ImageLockMode.ReadOnly, imageBitmap.PixelFormat);
+                rect, System.Drawing.Imaging.ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
 
             try
             {

@@ -394,9 +394,9 @@ namespace APIFentaVia.View
 
             var rect = new Rectangle(0, 0, original.Width, original.Height);
 
-            // Locked in the source's own format, so the byte layout depends on that format. The
-            // later branch checks it before reading alpha from byte offset 3.
-            var originalData = original.LockBits(rect, ImageLockMode.ReadOnly, original.PixelFormat);
+            // Locked as 32bpp ARGB whatever the source's format, so each pixel is 4 bytes with alpha
+            // at byte offset 3, and a source without alpha reads as opaque.
+            var originalData = original.LockBits(rect, ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
 
             try
             {
@@ -460,7 +460,7 @@ namespace APIFentaVia.View
 
             var rect = new Rectangle(0, 0, original.Width, original.Height);
 
-            var originalData = original.LockBits(rect, ImageLockMode.ReadOnly, original.PixelFormat);
+            var originalData = original.LockBits(rect, ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
 
             try
             {
