@@ -171,9 +171,10 @@ namespace Tests
         }
 
         [Fact]
-        public void ButtonsReturn_builds_each_kind_and_getFullBase64_makes_a_data_uri()
+        public void ButtonsReturn_builds_each_kind_getFullBase64_makes_a_data_uri_and_formatMessage_fills_the_template()
         {
             var sender = new ActionApiSender();
+            Assert.Equal("Maria (5511987654321): oi", sender.formatMessage("oi", "5511987654321", "Maria", "[Nome] ([Numero]): [Mensagem]"));
             var url = JArray.Parse(sender.buttonsReturn(new ModelButtonsFlow { Action = "URL", Button1 = "Site", Button2 = "https://loja" })).Single();
             Assert.Equal(new[] { "https://loja", "Site" }, new[] { (string)url["url"], (string)url["text"] });
             var phone = JArray.Parse(sender.buttonsReturn(new ModelButtonsFlow { Action = "TELEFONE", Button1 = "Ligar", Button2 = "5511999" })).Single();

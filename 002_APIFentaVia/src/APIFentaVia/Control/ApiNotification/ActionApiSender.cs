@@ -615,7 +615,7 @@ namespace APIFentaVia.Control.ApiNotification
                         break;
                 }
             }
-            return message;
+            return modelMessagesFlow;
         }
 
         public string buttonsReturn(ModelButtonsFlow item)
