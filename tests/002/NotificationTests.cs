@@ -75,6 +75,8 @@ namespace Tests
                     var media = (MediaForm)flow2.flowmedias.Controls[0];
                     App002.Click(editor.savesettings);
                     Assert.Equal(new[] { "Aviso" }, warnings);
+                    // A refused save leaves the saved list as it was, one model a tab.
+                    Assert.Equal(2, Settings.Default.messageModels.Count);
                     media.MediaFile = new ModelMediasFlow { Name = "boleto.pdf", File = Path.Combine(app.Dir, "boleto.pdf"), Extension = ".pdf" };
                     media.Delay = 1000;
                     App002.Click(editor.savesettings);
@@ -102,6 +104,10 @@ namespace Tests
                     App002.Click(((MessageForm)reloaded1.flowmedias.Controls[0]).btnRemove);
                     Assert.Equal(new[] { 2, 1 }, Settings.Default.messageModels.Select(m => m.messages.Count));
                     App002.Click(media1.btnRemove);
+                    Assert.Equal(new[] { 1, 1 }, Settings.Default.messageModels.Select(m => m.messages.Count));
+                    // So does a removal while another tab is refused.
+                    App002.Click(((TabControlFlow)again.tabControler.TabPages[1].Controls["TabControlFlow"]).messageAdd);
+                    App002.Click(((MessageForm)reloaded1.flowmedias.Controls[0]).btnRemove);
                     Assert.Equal(new[] { 1, 1 }, Settings.Default.messageModels.Select(m => m.messages.Count));
                     Assert.True(again.Visible);
                     again.Close();

@@ -655,10 +655,17 @@ namespace APIFentaVia.View
         private void savesettings_Click(object sender, EventArgs e)
         {
             // saveFlowlist appends one model per tab, so the list is emptied first. Otherwise
-            // every save would duplicate each tab.
+            // every save would duplicate each tab. A refused tab ends the chain early, and the
+            // list, which is also the settings' list, gets back what it held.
+            var models = Constants.ConstantsApiNotification.messagesModel.ToList();
             Constants.ConstantsApiNotification.messagesModel.Clear();
             saveindice = 0;
             saveFlowlist(true);
+            if (Constants.ConstantsApiNotification.messagesModel.Count < tabControler.TabPages.Count)
+            {
+                Constants.ConstantsApiNotification.messagesModel.Clear();
+                Constants.ConstantsApiNotification.messagesModel.AddRange(models);
+            }
         }
 
         private void closeEditor_Click(object sender, EventArgs e)
