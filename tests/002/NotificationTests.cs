@@ -117,6 +117,24 @@ namespace Tests
         }
 
         [Fact]
+        public void The_editor_opened_before_the_projects_arrive_keeps_the_saved_campaigns()
+        {
+            using (new App002())
+            {
+                Ui.Run(async () =>
+                {
+                    Configure();
+                    Settings.Default.campaigns = ConstantsApiNotification.campaigns;
+                    var editor = new EditSettingsApiNotification();
+                    editor.Show();
+                    Assert.Equal(new[] { "Boas-vindas", "Cobranca" }, ConstantsApiNotification.campaigns.Select(c => c.name));
+                    await Ui.Until(() => editor.dataGridProjets.Rows.Count == 1);
+                    editor.Close();
+                });
+            }
+        }
+
+        [Fact]
         public void The_sender_fills_the_template_sends_through_the_page_reports_to_the_API_and_logs()
         {
             using (var app = new App002())

@@ -95,7 +95,8 @@ namespace APIFentaVia.View
                     {
                         // indiceproject comes from the saved settings, and -1 means none was
                         // saved. An index past the last row throws, and the catch falls back to
-                        // row 0.
+                        // row 0. The campaigns are those of the selected project, not of the last one.
+                        campanhaid = Constants.ConstantsApiNotification.projects[Constants.ConstantsApiNotification.indiceproject != -1 ? Constants.ConstantsApiNotification.indiceproject : 0].campaign_id;
                         if (Constants.ConstantsApiNotification.indiceproject != -1)
                         {
                             dataGridProjets.Rows[Constants.ConstantsApiNotification.indiceproject].Selected = true;
@@ -108,6 +109,7 @@ namespace APIFentaVia.View
                     catch (Exception)
                     {
                         dataGridProjets.Rows[0].Selected = true;
+                        campanhaid = Constants.ConstantsApiNotification.projects[0].campaign_id;
                     }
 
                 }
@@ -584,9 +586,11 @@ namespace APIFentaVia.View
             try
             {
 
-                // Campaigns are fetched for campanhaid as it stands at load time, and .Result
-                // blocks the UI thread until the request finishes.
-                Constants.ConstantsApiNotification.campaigns = ApiController.GetCampaigns(campanhaid).Result;
+                // Campaigns are fetched for the selected project once the projects are listed;
+                // until then the saved campaigns stay. .Result blocks the UI thread until the
+                // request finishes.
+                if (dataGridProjets.Rows.Count > 0)
+                    Constants.ConstantsApiNotification.campaigns = ApiController.GetCampaigns(campanhaid).Result;
                 // With no saved models, the tabs already on the control are left as they are.
                 if (Constants.ConstantsConfigs.settings.messageModels != null && Constants.ConstantsConfigs.settings.messageModels.Count > 0)
                 {
