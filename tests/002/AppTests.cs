@@ -96,6 +96,20 @@ namespace Tests
         }
 
         [Fact]
+        public void The_program_starts_when_the_modules_cannot_be_downloaded()
+        {
+            using (var app = new App002())
+            {
+                APIFentaVia.Properties.Settings.Default["ModulesUrl"] = app.Api.Url + "ausente/";
+                Ui.Run(() =>
+                {
+                    app.Start();
+                    Assert.True(ConstantsFrames.Browser.Contains(ConstantsBrowser.chromiumWeb));
+                });
+            }
+        }
+
+        [Fact]
         public void DarkenColor_scales_each_channel_and_IconPainting_keeps_the_alpha_of_each_pixel()
         {
             Assert.Equal(Color.FromArgb(128, 100, 50, 25).ToArgb(), Splash.DarkenColor(Color.FromArgb(128, 200, 100, 50), 0.5f).ToArgb());

@@ -44,8 +44,16 @@ namespace APIFentaVia.Control.Menu
                 Cef.Initialize(settings, true, null);
             }
 
-            GetModulesWPPConnect();
-            GetWAPIConnect();
+            // A failed download leaves the modules unset, and the control is still built.
+            try
+            {
+                GetModulesWPPConnect();
+                GetWAPIConnect();
+            }
+            catch (WebException err)
+            {
+                Console.WriteLine("Erro: " + err);
+            }
 
             CefSharpSettings.WcfEnabled = true;
             ConstantsBrowser.chromiumWeb = new ChromiumWebBrowser("https://web.whatsapp.com/", null);
