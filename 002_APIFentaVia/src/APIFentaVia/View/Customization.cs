@@ -153,7 +153,14 @@ namespace APIFentaVia.View
 
             var json = JsonConvert.SerializeObject(config, Formatting.Indented);
 
-            await Task.Run(() => File.WriteAllText(_configFile, json));
+            try
+            {
+                await Task.Run(() => File.WriteAllText(_configFile, json));
+            }
+            catch (Exception err) when (err is IOException || err is UnauthorizedAccessException)
+            {
+                MessageBox.Show("Não foi possível salvar: " + err.Message, "Aviso!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
         }
 
         /// <summary>
