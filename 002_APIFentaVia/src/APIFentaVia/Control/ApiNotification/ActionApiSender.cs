@@ -279,7 +279,7 @@ namespace APIFentaVia.Control.ApiNotification
                                                 // caption. Otherwise the caption is empty and the
                                                 // pending text is sent first as its own message.
                                                 var legenda = modelMediasFlow.legenda ? modelmessageFlow : "";
-                                                if (legenda == "")
+                                                if (legenda == "" && !string.IsNullOrEmpty(modelmessageFlow))
                                                 {
                                                     await Task.Delay(delaymessage);
                                                     var resjpr = await SendMessage.Text(fullNumber, modelmessageFlow);
@@ -323,7 +323,7 @@ namespace APIFentaVia.Control.ApiNotification
                                                     // A text step is held back when the next step is a
                                                     // ButtonForm, so that the text becomes the body of
                                                     // the button message instead of a separate text.
-                                                    if ((!string.IsNullOrEmpty(modelmessageFlow) && index == messageflow.messages.Count - 1) || !messageflow.messages[index + 1].messageobject.nameobject.Equals("ButtonForm"))
+                                                    if ((!string.IsNullOrEmpty(modelmessageFlow) && index == messageflow.messages.Count - 1) || (index < messageflow.messages.Count - 1 && !messageflow.messages[index + 1].messageobject.nameobject.Equals("ButtonForm")))
                                                     {
                                                         bool modelmedia_legenda = false;
                                                         // A text step is also held back when the next step
@@ -459,7 +459,7 @@ namespace APIFentaVia.Control.ApiNotification
                                         {
                                             var base64 = getFullBase64(modelMediasFlow);
                                             var legenda = modelMediasFlow.legenda ? modelmessageFlow : "";
-                                            if (legenda == "")
+                                            if (legenda == "" && !string.IsNullOrEmpty(modelmessageFlow))
                                             {
                                                 await Task.Delay(delaymessage);
                                                 var resjpr = await SendMessage.Text(fullNumber, modelmessageFlow);
@@ -493,7 +493,7 @@ namespace APIFentaVia.Control.ApiNotification
                                             }
                                             else
                                             {
-                                                if ((!string.IsNullOrEmpty(modelmessageFlow) && index == messageflow.messages.Count - 1) || !messageflow.messages[index + 1].messageobject.nameobject.Equals("ButtonForm"))
+                                                if ((!string.IsNullOrEmpty(modelmessageFlow) && index == messageflow.messages.Count - 1) || (index < messageflow.messages.Count - 1 && !messageflow.messages[index + 1].messageobject.nameobject.Equals("ButtonForm")))
                                                 {
                                                     bool modelmedia_legenda = false;
                                                     if (messageflow.messages.Count - 1 > index)
