@@ -66,7 +66,7 @@ namespace APIFentaVia.View
                 Constants.ConstantsApiNotification.campaigns = Constants.ConstantsConfigs.settings.campaigns;
                 Console.WriteLine("Carregou a config do editSettings");
             }
-            if (ModelMessage != null)
+            if (ModelMessage == null)
             {
                 ModelMessage = new Model.MessageModel();
             }
