@@ -87,13 +87,13 @@ namespace APIFentaVia.Control.Menu
         }
         public void GetModulesWPPConnect()
         {
-            var client = new WebClient();
+            using var client = new WebClient();
             string moduleInCloud = client.DownloadString(ConstantsConfigs.settings.ModulesUrl + "wppconnect-wa.js");
             ConstantsBrowser.moduleWPP = moduleInCloud;
         }
         public void GetWAPIConnect()
         {
-            var client = new WebClient();
+            using var client = new WebClient();
             string moduleInCloud = client.DownloadString(ConstantsConfigs.settings.ModulesUrl + "default_wapi.js");
             ConstantsBrowser.moduleWAPI = moduleInCloud;
         }
