@@ -96,6 +96,20 @@ namespace Tests
         }
 
         [Fact]
+        public void The_program_starts_when_the_modules_cannot_be_downloaded()
+        {
+            using (var app = new App002())
+            {
+                APIFentaVia.Properties.Settings.Default["ModulesUrl"] = app.Api.Url + "ausente/";
+                Ui.Run(() =>
+                {
+                    app.Start();
+                    Assert.True(ConstantsFrames.Browser.Contains(ConstantsBrowser.chromiumWeb));
+                });
+            }
+        }
+
+        [Fact]
         public void DarkenColor_scales_each_channel_and_IconPainting_keeps_the_alpha_of_each_pixel()
         {
             Assert.Equal(Color.FromArgb(128, 100, 50, 25).ToArgb(), Splash.DarkenColor(Color.FromArgb(128, 200, 100, 50), 0.5f).ToArgb());
@@ -114,6 +128,22 @@ namespace Tests
                 Assert.Equal(128, tinted.GetPixel(1, 0).A);
                 Assert.Equal(250, tinted.GetPixel(1, 0).R);
                 Assert.Equal(0, tinted.GetPixel(2, 0).A);
+
+                // An indexed icon whose palette makes its background transparent keeps that background, in each painter.
+                var indexed = new Bitmap(3, 1, PixelFormat.Format8bppIndexed);
+                var palette = indexed.Palette;
+                palette.Entries[0] = Color.Transparent;
+                indexed.Palette = palette;
+                var button = new Button();
+                var customization = (Customization)FormatterServices.GetUninitializedObject(typeof(Customization));
+                GC.SuppressFinalize(customization);
+                customization.LetraPrincipal = Color.Red;
+                splash.IconPainting(Color.Red, box, indexed);
+                splash.IconPainting(Color.Red, button, indexed);
+                Assert.Equal(new byte[] { 0, 0 }, new[] { ((Bitmap)box.Image).GetPixel(0, 0).A, ((Bitmap)button.Image).GetPixel(0, 0).A });
+                customization.IconPainting(box, indexed);
+                customization.IconPainting(button, indexed);
+                Assert.Equal(new byte[] { 0, 0 }, new[] { ((Bitmap)box.Image).GetPixel(0, 0).A, ((Bitmap)button.Image).GetPixel(0, 0).A });
             });
         }
     }

@@ -75,6 +75,8 @@ namespace Tests
                     var media = (MediaForm)flow2.flowmedias.Controls[0];
                     App002.Click(editor.savesettings);
                     Assert.Equal(new[] { "Aviso" }, warnings);
+                    // A refused save leaves the saved list as it was, one model a tab.
+                    Assert.Equal(2, Settings.Default.messageModels.Count);
                     media.MediaFile = new ModelMediasFlow { Name = "boleto.pdf", File = Path.Combine(app.Dir, "boleto.pdf"), Extension = ".pdf" };
                     media.Delay = 1000;
                     App002.Click(editor.savesettings);
@@ -103,9 +105,31 @@ namespace Tests
                     Assert.Equal(new[] { 2, 1 }, Settings.Default.messageModels.Select(m => m.messages.Count));
                     App002.Click(media1.btnRemove);
                     Assert.Equal(new[] { 1, 1 }, Settings.Default.messageModels.Select(m => m.messages.Count));
+                    // So does a removal while another tab is refused.
+                    App002.Click(((TabControlFlow)again.tabControler.TabPages[1].Controls["TabControlFlow"]).messageAdd);
+                    App002.Click(((MessageForm)reloaded1.flowmedias.Controls[0]).btnRemove);
+                    Assert.Equal(new[] { 1, 1 }, Settings.Default.messageModels.Select(m => m.messages.Count));
                     Assert.True(again.Visible);
                     again.Close();
                     closer.Dispose();
+                });
+            }
+        }
+
+        [Fact]
+        public void The_editor_opened_before_the_projects_arrive_keeps_the_saved_campaigns()
+        {
+            using (new App002())
+            {
+                Ui.Run(async () =>
+                {
+                    Configure();
+                    Settings.Default.campaigns = ConstantsApiNotification.campaigns;
+                    var editor = new EditSettingsApiNotification();
+                    editor.Show();
+                    Assert.Equal(new[] { "Boas-vindas", "Cobranca" }, ConstantsApiNotification.campaigns.Select(c => c.name));
+                    await Ui.Until(() => editor.dataGridProjets.Rows.Count == 1);
+                    editor.Close();
                 });
             }
         }
@@ -171,9 +195,10 @@ namespace Tests
         }
 
         [Fact]
-        public void ButtonsReturn_builds_each_kind_and_getFullBase64_makes_a_data_uri()
+        public void ButtonsReturn_builds_each_kind_getFullBase64_makes_a_data_uri_and_formatMessage_fills_the_template()
         {
             var sender = new ActionApiSender();
+            Assert.Equal("Maria (5511987654321): oi", sender.formatMessage("oi", "5511987654321", "Maria", "[Nome] ([Numero]): [Mensagem]"));
             var url = JArray.Parse(sender.buttonsReturn(new ModelButtonsFlow { Action = "URL", Button1 = "Site", Button2 = "https://loja" })).Single();
             Assert.Equal(new[] { "https://loja", "Site" }, new[] { (string)url["url"], (string)url["text"] });
             var phone = JArray.Parse(sender.buttonsReturn(new ModelButtonsFlow { Action = "TELEFONE", Button1 = "Ligar", Button2 = "5511999" })).Single();

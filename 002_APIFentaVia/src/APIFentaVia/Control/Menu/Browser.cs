@@ -44,8 +44,16 @@ namespace APIFentaVia.Control.Menu
                 Cef.Initialize(settings, true, null);
             }
 
-            GetModulesWPPConnect();
-            GetWAPIConnect();
+            // A failed download leaves the modules unset, and the control is still built.
+            try
+            {
+                GetModulesWPPConnect();
+                GetWAPIConnect();
+            }
+            catch (WebException err)
+            {
+                Console.WriteLine("Erro: " + err);
+            }
 
             CefSharpSettings.WcfEnabled = true;
             ConstantsBrowser.chromiumWeb = new ChromiumWebBrowser("https://web.whatsapp.com/", null);
@@ -79,13 +87,13 @@ namespace APIFentaVia.Control.Menu
         }
         public void GetModulesWPPConnect()
         {
-            var client = new WebClient();
+            using var client = new WebClient();
             string moduleInCloud = client.DownloadString(ConstantsConfigs.settings.ModulesUrl + "wppconnect-wa.js");
             ConstantsBrowser.moduleWPP = moduleInCloud;
         }
         public void GetWAPIConnect()
         {
-            var client = new WebClient();
+            using var client = new WebClient();
             string moduleInCloud = client.DownloadString(ConstantsConfigs.settings.ModulesUrl + "default_wapi.js");
             ConstantsBrowser.moduleWAPI = moduleInCloud;
         }
