@@ -27,14 +27,14 @@ namespace WAPIHelper
         {
         }
 
-        public static async Task<bool> isWaInited(WebView2 webView21)
+        public static async Task<bool> isWaInited(WebView2 webView)
         {
             bool isInitialized = false;
             while (true)
             {
                 try
                 {
-                    var ss = await injectScript("document.body.contains(document.querySelector('div img[src*=\"cdn.whatsapp.net\"]').closest('div'))", webView21);
+                    var ss = await injectScript("document.body.contains(document.querySelector('div img[src*=\"cdn.whatsapp.net\"]').closest('div'))", webView);
 
                     await Task.Delay(1000);
 
@@ -55,32 +55,32 @@ namespace WAPIHelper
             }
         }
 
-        public static async Task<bool> SendMessageFull(WebView2 webView21, string number, int interval, string message)
+        public static async Task<bool> SendMessageFull(WebView2 webView, string number, int interval, string message)
         {
             CheckExecutingAssembly();
 
-            markIsRead(webView21, number);
+            markIsRead(webView, number);
             System.Threading.Thread.Sleep(500);
 
-            markIsComposing(webView21, number, interval);
+            markIsComposing(webView, number, interval);
             System.Threading.Thread.Sleep(500);
 
-            openChatBottom(webView21, number);
+            openChatBottom(webView, number);
             System.Threading.Thread.Sleep(500);
 
-            SendDirectMessageAsync(webView21, number, message);
+            SendDirectMessageAsync(webView, number, message);
 
             return true;
         }
 
-        public static bool markIsComposing(WebView2 webView21, string number, int interval)
+        public static bool markIsComposing(WebView2 webView, string number, int interval)
         {
             CheckExecutingAssembly();
             string exJS = "";
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
                 exJS = "await window.FMARK.markComposing(" + ToJsLiteral(number + "@c.us") + ", " + Convert.ToInt32(interval) + ")";
-                await injectScript(exJS, webView21);
+                await injectScript(exJS, webView);
             }));
             Thread.Sleep(interval);
 
@@ -105,13 +105,13 @@ namespace WAPIHelper
             }
         }
 
-        public static bool openChatBottom(WebView2 webView21, string number)
+        public static bool openChatBottom(WebView2 webView, string number)
         {
             CheckExecutingAssembly();
 
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView21.ExecuteScriptAsync($"window.FMARK.openChatBottom({ToJsLiteral(number + "@c.us")});");
+                await webView.ExecuteScriptAsync($"window.FMARK.openChatBottom({ToJsLiteral(number + "@c.us")});");
             }));
 
             Thread.Sleep(200);
@@ -210,31 +210,31 @@ namespace WAPIHelper
             }
         }
 
-        public static bool markIsRead(WebView2 webView21, string number)
+        public static bool markIsRead(WebView2 webView, string number)
         {
             CheckExecutingAssembly();
 
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView21.ExecuteScriptAsync("window.FMARK.markIsRead(" + ToJsLiteral(number + "@c.us") + ");");
+                await webView.ExecuteScriptAsync("window.FMARK.markIsRead(" + ToJsLiteral(number + "@c.us") + ");");
             }));
 
             return true;
         }
 
-        public static async Task<string> getMyUserId(WebView2 webView21)
+        public static async Task<string> getMyUserId(WebView2 webView)
         {
             CheckExecutingAssembly();
             string exJS = "window.FMARK.getMyUserId().user";
-            return SanitiseString(await webView21.ExecuteScriptAsync(exJS));
+            return SanitiseString(await webView.ExecuteScriptAsync(exJS));
         }
 
-        public static async void OpenChatopenChatBottomAsync(WebView2 webView21, string number)
+        public static async void OpenChatopenChatBottomAsync(WebView2 webView, string number)
         {
             CheckExecutingAssembly();
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView21.ExecuteScriptAsync("window.FMARK.openChatBottom(" + ToJsLiteral(number + "@c.us") + ")");
+                await webView.ExecuteScriptAsync("window.FMARK.openChatBottom(" + ToJsLiteral(number + "@c.us") + ")");
             }));
         }
         #endregion
@@ -242,7 +242,7 @@ namespace WAPIHelper
         #region Message Sending
 
 
-        public static async void SendVideoAsync(WebView2 webView21, string number, string ImageBase64, string caption, bool isLid = false)
+        public static async void SendVideoAsync(WebView2 webView, string number, string ImageBase64, string caption, bool isLid = false)
         {
             CheckExecutingAssembly();
             string id = (isLid ? number : number + "@c.us");
@@ -250,36 +250,36 @@ namespace WAPIHelper
             string ttype = "file";
 
             string exJS = "FMARK.sendImage(" + ToJsLiteral(ImageBase64) + "," + ToJsLiteral(id) + ", " + ToJsLiteral(ttype) + "," + ToJsLiteral(caption) + ");";
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView21.ExecuteScriptAsync(exJS);
+                await webView.ExecuteScriptAsync(exJS);
             }));
         }
 
-        public static async void SendAudioAsync(WebView2 webView21, string number, string ImageBase64, bool isLid = false)
+        public static async void SendAudioAsync(WebView2 webView, string number, string ImageBase64, bool isLid = false)
         {
             string id = (isLid ? number : number + "@c.us");
             string exJS = "";
             string send1 = "window.FMARK.sendChatstate(1," + ToJsLiteral(id) + ");";
             string send2 = "window.FMARK.sendChatstate(2," + ToJsLiteral(id) + ");";
             exJS = "window.FMARK.sendPtt(" + ToJsLiteral(ImageBase64) + "," + ToJsLiteral(id) + ")";
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView21.ExecuteScriptAsync(send1);
+                await webView.ExecuteScriptAsync(send1);
             }));
             Thread.Sleep(2000);
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView21.ExecuteScriptAsync(send2);
+                await webView.ExecuteScriptAsync(send2);
             }));
             Thread.Sleep(500);
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView21.ExecuteScriptAsync(exJS);
+                await webView.ExecuteScriptAsync(exJS);
             }));
         }
 
-        public static async void SendAttachmentAsync(WebView2 webView21, string number, string ImageBase64, string FileName,
+        public static async void SendAttachmentAsync(WebView2 webView, string number, string ImageBase64, string FileName,
             string caption, List<ButtonsModel> buttonsModel = null, bool isLid = false)
         {
             CheckExecutingAssembly();
@@ -292,69 +292,69 @@ namespace WAPIHelper
 
 
 
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView21.ExecuteScriptAsync(exJS);
+                await webView.ExecuteScriptAsync(exJS);
             }));
         }
 
-        public static async void RunCompletedWork(WebView2 webView21, string exJS)
+        public static async void RunCompletedWork(WebView2 webView, string exJS)
         {
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView21.ExecuteScriptAsync(exJS);
+                await webView.ExecuteScriptAsync(exJS);
             }));
         }
         #endregion
 
         #region Number Validation
 
-        public static string queryExists(WebView2 webView21, string number)
+        public static string queryExists(WebView2 webView, string number)
         {
             CheckExecutingAssembly();
 
             string exJS = "window.QueryExistModel=[];";
 
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView21.ExecuteScriptAsync(exJS);
+                await webView.ExecuteScriptAsync(exJS);
             }));
 
             exJS = "window.FMARK.queryExistsCustom(" + ToJsLiteral(number) + ",QueryExistModel)";
 
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView21.ExecuteScriptAsync(exJS);
+                await webView.ExecuteScriptAsync(exJS);
             }));
 
             exJS = "window.QueryExistModel.length";
             string totalDone = "0";
             System.Threading.Thread.Sleep(500);
 
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
 
-                totalDone = await webView21.ExecuteScriptAsync(exJS);
+                totalDone = await webView.ExecuteScriptAsync(exJS);
             }));
 
 
             while (Convert.ToInt32(totalDone) == 0)
             {
                 System.Threading.Thread.Sleep(1000);
-                webView21.Invoke(new MethodInvoker(async delegate
+                webView.Invoke(new MethodInvoker(async delegate
                 {
 
-                    totalDone = await webView21.ExecuteScriptAsync(exJS);
+                    totalDone = await webView.ExecuteScriptAsync(exJS);
                 }));
             }
             string result = "";
             try
             {
                 exJS = "window.QueryExistModel[0]";
-                webView21.Invoke(new MethodInvoker(async delegate
+                webView.Invoke(new MethodInvoker(async delegate
                 {
 
-                    result = await webView21.ExecuteScriptAsync(exJS);
+                    result = await webView.ExecuteScriptAsync(exJS);
                 }));
                 while (result == "") System.Threading.Thread.Sleep(100);
             }
@@ -370,7 +370,7 @@ namespace WAPIHelper
             return result;
 
         }
-        public static async Task sendTextMessageWithPreview(WebView2 webView21, string number, string message, bool isGroup = false, bool isLid = false)
+        public static async Task sendTextMessageWithPreview(WebView2 webView, string number, string message, bool isGroup = false, bool isLid = false)
         {
             CheckExecutingAssembly();
 
@@ -386,10 +386,10 @@ namespace WAPIHelper
             string jsScript = $"await window.FMARK.sendTextMessage('{id}', {messageString}, {{ createChat: true }})";
 
             // Executa o script no WebView2
-            await injectScript(jsScript, webView21);
+            await injectScript(jsScript, webView);
         }
 
-        public static void sendTextMessageWithPreviewMention(WebView2 webView21, string number, string message, List<string> mentionIds, bool isGroup = false, bool isLid = false)
+        public static void sendTextMessageWithPreviewMention(WebView2 webView, string number, string message, List<string> mentionIds, bool isGroup = false, bool isLid = false)
         {
             CheckExecutingAssembly();
 
@@ -403,13 +403,13 @@ namespace WAPIHelper
             string exJS = $"await window.FMARK.sendTextMessage({ToJsLiteral(id)}, {ToJsLiteral(message)}, {{ linkPreview: {{   }}, mentionedList: [{mentionedList}], createChat: true }})";
 
             // Executa o script no WebView2 de forma segura (thread-safe)
-            webView21.Invoke(new MethodInvoker(async () =>
+            webView.Invoke(new MethodInvoker(async () =>
             {
-                await injectScript(exJS, webView21);
+                await injectScript(exJS, webView);
             }));
         }
 
-        public static async void sendTextMessage(WebView2 webView21, string number, string message, bool isGroup = false, bool isLid = false)
+        public static async void sendTextMessage(WebView2 webView, string number, string message, bool isGroup = false, bool isLid = false)
         {
             CheckExecutingAssembly();
             string id = "";
@@ -424,22 +424,22 @@ namespace WAPIHelper
 
 
             string exJS = " window.FMARK.sendTextMessage(" + ToJsLiteral(id) + "," + ToJsLiteral(message) + ");";
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView21.ExecuteScriptAsync(exJS);
+                await webView.ExecuteScriptAsync(exJS);
             }));
         }
 
-        public static async void sendTextMessageMention(WebView2 webView21, string number, string message, List<string> mentionIds)
+        public static async void sendTextMessageMention(WebView2 webView, string number, string message, List<string> mentionIds)
         {
             CheckExecutingAssembly();
 
 
             var exJS = $"await window.FMARK.sendMessageMD({ToJsLiteral(number)}, {ToJsLiteral(message)}, {{ detectMentioned: true, listMention: [{string.Join(", ", mentionIds.Select(mentionId => ToJsLiteral(mentionId.Replace("@c.us", ""))))}]}})";
-            await injectScript(exJS, webView21);
+            await injectScript(exJS, webView);
         }
 
-        public static async void SendMessage(WebView2 webView21, string number, string message, bool isGroup = false, bool isLid = false)
+        public static async void SendMessage(WebView2 webView, string number, string message, bool isGroup = false, bool isLid = false)
         {
             CheckExecutingAssembly();
             string id = "";
@@ -455,13 +455,13 @@ namespace WAPIHelper
 
 
             var exJS = "FMARK.sendMessageToID(" + ToJsLiteral(id) + "," + ToJsLiteral(message) + ",true)";
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView21.ExecuteScriptAsync(exJS);
+                await webView.ExecuteScriptAsync(exJS);
             }));
         }
 
-        public static void sendSeen(WebView2 webView21, string number, string type = "number")
+        public static void sendSeen(WebView2 webView, string number, string type = "number")
         {
             CheckExecutingAssembly();
             string id = "";
@@ -476,9 +476,9 @@ namespace WAPIHelper
             var exJS = "FMARK.sendSeen(" + ToJsLiteral(id) + ")";
             try
             {
-                webView21.Invoke(new MethodInvoker(async delegate
+                webView.Invoke(new MethodInvoker(async delegate
                 {
-                    await webView21.ExecuteScriptAsync(exJS);
+                    await webView.ExecuteScriptAsync(exJS);
                 }));
             }
             catch (Exception)
@@ -491,29 +491,29 @@ namespace WAPIHelper
 
         }
 
-        public static async void SendDirectMessageAsync(WebView2 webView21, string to, string message)
+        public static async void SendDirectMessageAsync(WebView2 webView, string to, string message)
         {
             CheckExecutingAssembly();
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView21.ExecuteScriptAsync("FMARK.sendMessageToID(" + ToJsLiteral(to + "@c.us") + "," + ToJsLiteral(message) + ")");
+                await webView.ExecuteScriptAsync("FMARK.sendMessageToID(" + ToJsLiteral(to + "@c.us") + "," + ToJsLiteral(message) + ")");
             }));
         }
 
-        public static async void SendDirectMessage(WebView2 webView21, string to, string message)
+        public static async void SendDirectMessage(WebView2 webView, string to, string message)
         {
             CheckExecutingAssembly();
-            await webView21.ExecuteScriptAsync("FMARK.sendMessageToID(" + ToJsLiteral(to + "@c.us") + "," + ToJsLiteral(message) + ")");
+            await webView.ExecuteScriptAsync("FMARK.sendMessageToID(" + ToJsLiteral(to + "@c.us") + "," + ToJsLiteral(message) + ")");
         }
 
-        public static async Task<bool> isWPPinjectedAsync(WebView2 webview)
+        public static async Task<bool> isWPPinjectedAsync(WebView2 webView)
         {
-            if (webview.CoreWebView2 == null)
-                await webview.EnsureCoreWebView2Async();
+            if (webView.CoreWebView2 == null)
+                await webView.EnsureCoreWebView2Async();
 
             try
             {
-                var result = await webview.CoreWebView2.ExecuteScriptAsync("!!(window.FMARK)");
+                var result = await webView.CoreWebView2.ExecuteScriptAsync("!!(window.FMARK)");
                 if (bool.TryParse(result?.Trim('"') ?? "false", out bool isInjected))
                     return isInjected;
 
@@ -526,51 +526,51 @@ namespace WAPIHelper
             }
         }
 
-        public static int validateNumberThreeInt(WebView2 webView21, string number)
+        public static int validateNumberThreeInt(WebView2 webView, string number)
         {
             CheckExecutingAssembly();
             string exJS = "";
 
             exJS = "window.IsNumberExistModel=[];";
 
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView21.ExecuteScriptAsync(exJS);
+                await webView.ExecuteScriptAsync(exJS);
             }));
             exJS = "window.FMARK.checkNumberStatus3(" + ToJsLiteral(number) + ",window.IsNumberExistModel)";
 
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView21.ExecuteScriptAsync(exJS);
+                await webView.ExecuteScriptAsync(exJS);
             }));
             exJS = "window.IsNumberExistModel.length";
             string totalDone = "0";
             System.Threading.Thread.Sleep(500);
 
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
 
-                totalDone = await webView21.ExecuteScriptAsync(exJS);
+                totalDone = await webView.ExecuteScriptAsync(exJS);
             }));
 
 
             while (Convert.ToInt32(totalDone) == 0)
             {
                 System.Threading.Thread.Sleep(1000);
-                webView21.Invoke(new MethodInvoker(async delegate
+                webView.Invoke(new MethodInvoker(async delegate
                 {
 
-                    totalDone = await webView21.ExecuteScriptAsync(exJS);
+                    totalDone = await webView.ExecuteScriptAsync(exJS);
                 }));
             }
             string result = "";
             try
             {
                 exJS = "window.IsNumberExistModel[0].numberExists";
-                webView21.Invoke(new MethodInvoker(async delegate
+                webView.Invoke(new MethodInvoker(async delegate
                 {
 
-                    result = await webView21.ExecuteScriptAsync(exJS);
+                    result = await webView.ExecuteScriptAsync(exJS);
                 }));
                 while (result == "") System.Threading.Thread.Sleep(100);
             }
@@ -588,7 +588,7 @@ namespace WAPIHelper
 
         }
 
-        public static async Task<List<NumberFilterFReturnModel>> validateNumber3(List<ContactModel> contactModellist, int everyNum, int sleepTime, WebView2 webView21)
+        public static async Task<List<NumberFilterFReturnModel>> validateNumber3(List<ContactModel> contactModellist, int everyNum, int sleepTime, WebView2 webView)
         {
             CheckExecutingAssembly();
             List<NumberFilterFReturnModel> validNumberList = new List<NumberFilterFReturnModel>();
@@ -614,14 +614,14 @@ namespace WAPIHelper
             }";
 
                 // Injeta o script na página
-                await injectScript(jsValidateNumbers, webView21);
+                await injectScript(jsValidateNumbers, webView);
 
                 // Prepara a chamada para validação
                 string numbersJson = JsonConvert.SerializeObject(contactModellist.Select(x => x.number).ToList());
                 string jsExecute = $"await validateNumbers({numbersJson})";
 
                 // Executa o script na página
-                var result = await injectScript(jsExecute, webView21);
+                var result = await injectScript(jsExecute, webView);
                 string outPutJson = result?.ToString();
 
 
@@ -652,15 +652,15 @@ namespace WAPIHelper
         /// <param name="ImageBase64">Base64 cae</param>
         /// <param name="FileName">Filename eg: test.png</param>
         /// <param name="caption">Image/Doc caption</param>
-        public static void SendAttachmentToGroup(WebView2 webView21, string GroupId, string ImageBase64, string FileName, string caption)
+        public static void SendAttachmentToGroup(WebView2 webView, string GroupId, string ImageBase64, string FileName, string caption)
         {
             CheckExecutingAssembly();
             caption = caption?.TrimEnd('\n');
 
             string exJS = "FMARK.sendImage(" + ToJsLiteral(ImageBase64) + "," + ToJsLiteral(GroupId) + ", " + ToJsLiteral(FileName) + "," + ToJsLiteral(caption) + ");";
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView21.ExecuteScriptAsync(exJS);
+                await webView.ExecuteScriptAsync(exJS);
             }));
         }
 
@@ -670,13 +670,13 @@ namespace WAPIHelper
         /// <param name="GroupId">Group id</param>
         /// <param name="ImageBase64">Base64 cae</param>
         /// <param name="caption">Image/Doc caption</param>
-        public static void SendVideoToGroup(WebView2 webView21, string GroupId, string ImageBase64, string caption)
+        public static void SendVideoToGroup(WebView2 webView, string GroupId, string ImageBase64, string caption)
         {
             CheckExecutingAssembly();
             string exJS = "window.FMARK.sendFileMessage(" + ToJsLiteral(GroupId) + "," + ToJsLiteral(ImageBase64) + ",{type: 'video',caption: " + ToJsLiteral(caption) + "})";
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView21.ExecuteScriptAsync(exJS);
+                await webView.ExecuteScriptAsync(exJS);
             }));
         }
 
@@ -684,7 +684,7 @@ namespace WAPIHelper
 
         #region Group Management
 
-        public static async Task<bool> GetGroup__x_canSend(WebView2 webView21, string GroupId)
+        public static async Task<bool> GetGroup__x_canSend(WebView2 webView, string GroupId)
         {
             try
             {
@@ -713,11 +713,11 @@ namespace WAPIHelper
         ";
 
                     // 1. Injeta a função JavaScript
-                    await injectScript(jsCheckGroupCanSend, webView21);
+                    await injectScript(jsCheckGroupCanSend, webView);
 
                     // 2. Chama a função injetada passando o ID do grupo
                     string js = $"await checkGroupCanSend({ToJsLiteral(GroupId)})";
-                    var canSendResult = await injectScript(js, webView21);
+                    var canSendResult = await injectScript(js, webView);
 
                     // 3. Retorna true se o resultado for "true"
                     return canSendResult.ToString().Trim('"') == "true";
@@ -802,7 +802,7 @@ namespace WAPIHelper
 
 
 
-        public static async Task<List<LableModel>> getAllLabels(WebView2 webView21)
+        public static async Task<List<LableModel>> getAllLabels(WebView2 webView)
         {
             CheckExecutingAssembly();
 
@@ -811,7 +811,7 @@ namespace WAPIHelper
             try
             {
                 // Executa o script para obter as etiquetas
-                var result = await injectScript("await window.FMARK.getAllLabelsMD()", webView21);
+                var result = await injectScript("await window.FMARK.getAllLabelsMD()", webView);
 
                 string resultJson = result?.ToString();
 
@@ -828,7 +828,7 @@ namespace WAPIHelper
             return allLabels;
         }
 
-        public static async Task<List<WAPI_ContactModel>> getAlChatsWithLabel(WebView2 webView21, string labelName)
+        public static async Task<List<WAPI_ContactModel>> getAlChatsWithLabel(WebView2 webView, string labelName)
         {
             CheckExecutingAssembly();
 
@@ -837,7 +837,7 @@ namespace WAPIHelper
                 return await Task.Run(async () =>
                 {
                     string exJS = "await window.FMARK.getAllChatsByLabelCustom(" + ToJsLiteral(labelName) + ")";
-                    string result = (await injectScript(exJS, webView21)).ToString();
+                    string result = (await injectScript(exJS, webView)).ToString();
                     return JsonConvert.DeserializeObject<List<WAPI_ContactModel>>(ToolsUtils.CleanResponseJson(result));
                 });
             }
@@ -872,7 +872,7 @@ namespace WAPIHelper
         /// </summary>
         /// <returns></returns>
 
-        public static async Task<List<UnReadMessagesModel>> GetMessagesBuffer(WebView2 webView21)
+        public static async Task<List<UnReadMessagesModel>> GetMessagesBuffer(WebView2 webView)
         {
             return await Task.Run(async () =>
             {
@@ -886,7 +886,7 @@ namespace WAPIHelper
                     string unreadMessages = "";
                     if (unreadMessages == "")
                     {
-                        unreadMessages = (await injectScript(jsCode, webView21, true)).ToString();
+                        unreadMessages = (await injectScript(jsCode, webView, true)).ToString();
                     }
 
                     if (unreadMessages != "")
@@ -900,7 +900,7 @@ namespace WAPIHelper
                 return messages;
             });
         }
-        public static async Task<List<UnReadMessagesModel>> GetAllUnreadMessages2(WebView2 webView21)
+        public static async Task<List<UnReadMessagesModel>> GetAllUnreadMessages2(WebView2 webView)
         {
             CheckExecutingAssembly();
             var messages = new List<UnReadMessagesModel>();
@@ -908,7 +908,7 @@ namespace WAPIHelper
 
             var resultInitScript = await injectScript(@"window.unreadMessahesModel = [];
 			window.FMARK.getAllUnreadMessagesCustom(window.unreadMessahesModel);
-			JSON.stringify(window.unreadMessahesModel);", webView21);
+			JSON.stringify(window.unreadMessahesModel);", webView);
 
             if (!string.IsNullOrEmpty(resultInitScript.ToString()))
             {
@@ -918,41 +918,41 @@ namespace WAPIHelper
 
         }
 
-        public static int validateNumberInt(WebView2 webView21, string number)
+        public static int validateNumberInt(WebView2 webView, string number)
         {
             CheckExecutingAssembly();
             string exJS = "";
 
             exJS = "window.IsNumberExistModel=[];";
 
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView21.ExecuteScriptAsync(exJS);
+                await webView.ExecuteScriptAsync(exJS);
             }));
             exJS = "window.FMARK.validateNumberInt(" + ToJsLiteral(number) + ",window.IsNumberExistModel)";
 
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView21.ExecuteScriptAsync(exJS);
+                await webView.ExecuteScriptAsync(exJS);
             }));
             exJS = "window.IsNumberExistModel.length";
             string totalDone = "0";
             System.Threading.Thread.Sleep(500);
 
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
 
-                totalDone = await webView21.ExecuteScriptAsync(exJS);
+                totalDone = await webView.ExecuteScriptAsync(exJS);
             }));
 
 
             while (Convert.ToInt32(totalDone) == 0)
             {
                 System.Threading.Thread.Sleep(1000);
-                webView21.Invoke(new MethodInvoker(async delegate
+                webView.Invoke(new MethodInvoker(async delegate
                 {
 
-                    totalDone = await webView21.ExecuteScriptAsync(exJS);
+                    totalDone = await webView.ExecuteScriptAsync(exJS);
                 }));
             }
             string result = "";
@@ -961,10 +961,10 @@ namespace WAPIHelper
                 exJS = "window.IsNumberExistModel[0]";
                 while (result == "")
                 {
-                    webView21.Invoke(new MethodInvoker(async delegate
+                    webView.Invoke(new MethodInvoker(async delegate
                     {
 
-                        result = await webView21.ExecuteScriptAsync(exJS);
+                        result = await webView.ExecuteScriptAsync(exJS);
                     }));
                 }
             }
@@ -982,13 +982,13 @@ namespace WAPIHelper
 
         }
 
-        public static async Task<bool> isWPPinjected(WebView2 webView21)
+        public static async Task<bool> isWPPinjected(WebView2 webView)
         {
             CheckExecutingAssembly();
             try
             {
 
-                var result = await webView21.ExecuteScriptAsync("typeof(WPP)");
+                var result = await webView.ExecuteScriptAsync("typeof(WPP)");
                 result = SanitiseString(result);
 
                 if (result == "undefined")
@@ -1005,7 +1005,7 @@ namespace WAPIHelper
 
         }
 
-        public static async Task<List<WAPI_GroupModel>> getMyGroups(WebView2 webView21)
+        public static async Task<List<WAPI_GroupModel>> getMyGroups(WebView2 webView)
         {
             CheckExecutingAssembly();
             List<WAPI_GroupModel> modelList = new List<WAPI_GroupModel>();
@@ -1035,9 +1035,9 @@ namespace WAPIHelper
                 // Remove quebras de linha, carriage returns e excesso de espaços antes de enviar
                 jsScript = jsScript.Replace("\n", "").Replace("\r", "").Replace("\t", "").Trim();
 
-                await webView21.ExecuteScriptAsync(jsScript);
+                await webView.ExecuteScriptAsync(jsScript);
 
-                string jsResult = await webView21.CoreWebView2.ExecuteScriptAsync("window._myGroupsModel");
+                string jsResult = await webView.CoreWebView2.ExecuteScriptAsync("window._myGroupsModel");
 
                 if (!String.IsNullOrEmpty(jsResult) && jsResult != "null" && jsResult != "undefined")
                 {
@@ -1052,7 +1052,7 @@ namespace WAPIHelper
             return modelList ?? new List<WAPI_GroupModel>();
         }
 
-        public static async Task<List<ActiveMemberModel>> getChatAndCount(WebView2 webView21, string GroupId)
+        public static async Task<List<ActiveMemberModel>> getChatAndCount(WebView2 webView, string GroupId)
         {
             CheckExecutingAssembly();
 
@@ -1061,16 +1061,16 @@ namespace WAPIHelper
 
             exJS = "window._groupMemberMesageCountModel=[]";
 
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView21.ExecuteScriptAsync(exJS);
+                await webView.ExecuteScriptAsync(exJS);
             }));
 
             exJS = "window.FMARK.getChatAndCount(" + ToJsLiteral(GroupId) + ",window._groupMemberMesageCountModel);";
 
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView21.ExecuteScriptAsync(exJS);
+                await webView.ExecuteScriptAsync(exJS);
             }));
 
             string totalDone = "0";
@@ -1082,10 +1082,10 @@ namespace WAPIHelper
             while (Convert.ToInt32(totalDone) == 0)
             {
 
-                webView21.Invoke(new MethodInvoker(async delegate
+                webView.Invoke(new MethodInvoker(async delegate
                 {
 
-                    totalDone = await webView21.ExecuteScriptAsync(exJS);
+                    totalDone = await webView.ExecuteScriptAsync(exJS);
 
                     if (totalDone == "null")
                     {
@@ -1098,10 +1098,10 @@ namespace WAPIHelper
             string result = "";
             try
             {
-                webView21.Invoke(new MethodInvoker(async delegate
+                webView.Invoke(new MethodInvoker(async delegate
                 {
 
-                    result = await webView21.CoreWebView2.ExecuteScriptAsync($"window._groupMemberMesageCountModel");
+                    result = await webView.CoreWebView2.ExecuteScriptAsync($"window._groupMemberMesageCountModel");
 
                 }));
 
@@ -1110,10 +1110,10 @@ namespace WAPIHelper
                     System.Threading.Thread.Sleep(1000);
                 }
 
-                webView21.Invoke(new MethodInvoker(async delegate
+                webView.Invoke(new MethodInvoker(async delegate
                 {
 
-                    result = await webView21.CoreWebView2.ExecuteScriptAsync($"window._groupMemberMesageCountModel");;
+                    result = await webView.CoreWebView2.ExecuteScriptAsync($"window._groupMemberMesageCountModel");;
 
                 }));
 
@@ -1133,7 +1133,7 @@ namespace WAPIHelper
 
         }
 
-        public static async Task<List<WAPI_GroupModel>> getMyOwnedGroups(WebView2 webView21)
+        public static async Task<List<WAPI_GroupModel>> getMyOwnedGroups(WebView2 webView)
         {
             CheckExecutingAssembly();
 
@@ -1142,11 +1142,11 @@ namespace WAPIHelper
 
             exJS = "window._myownGroupModel=[];";
 
-            await webView21.ExecuteScriptAsync(exJS);
+            await webView.ExecuteScriptAsync(exJS);
 
             exJS = "FMARK.GetMyOwnGrups(window._myownGroupModel);";
 
-            await webView21.ExecuteScriptAsync(exJS);
+            await webView.ExecuteScriptAsync(exJS);
 
             string totalDone = "0";
 
@@ -1157,7 +1157,7 @@ namespace WAPIHelper
             while (Convert.ToInt32(totalDone) == 0)
             {
 
-                totalDone = await webView21.ExecuteScriptAsync(exJS);
+                totalDone = await webView.ExecuteScriptAsync(exJS);
 
             }
             string result = "";
@@ -1165,7 +1165,7 @@ namespace WAPIHelper
             {
                 while (result == "")
                 {
-                    result = await webView21.CoreWebView2.ExecuteScriptAsync($"window._myownGroupModel");
+                    result = await webView.CoreWebView2.ExecuteScriptAsync($"window._myownGroupModel");
                 }
 
 
@@ -1184,25 +1184,25 @@ namespace WAPIHelper
 
         }
 
-        public static string getInviteCode(WebView2 webView21, string GroupId)
+        public static string getInviteCode(WebView2 webView, string GroupId)
         {
             CheckExecutingAssembly();
 
-            RunScript(webView21, "window._InviteCodeModel=[]");
-            RunScript(webView21, "window.FMARK.getInviteCodeCustom(" + ToJsLiteral(GroupId) + ",window._InviteCodeModel)");
+            RunScript(webView, "window._InviteCodeModel=[]");
+            RunScript(webView, "window.FMARK.getInviteCodeCustom(" + ToJsLiteral(GroupId) + ",window._InviteCodeModel)");
 
-            return SanitiseString(WaitForFirstResult(webView21, "_InviteCodeModel", 15000));
+            return SanitiseString(WaitForFirstResult(webView, "_InviteCodeModel", 15000));
         }
 
-        private static void RunScript(WebView2 webView21, string script)
+        private static void RunScript(WebView2 webView, string script)
         {
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView21.ExecuteScriptAsync(script);
+                await webView.ExecuteScriptAsync(script);
             }));
         }
 
-        private static string WaitForFirstResult(WebView2 webView21, string arrayName, int timeoutMs)
+        private static string WaitForFirstResult(WebView2 webView, string arrayName, int timeoutMs)
         {
             string script = "(window." + arrayName + " && window." + arrayName + ".length > 0) ? window." + arrayName + "[0] : null";
             DateTime end = DateTime.UtcNow.AddMilliseconds(timeoutMs);
@@ -1213,11 +1213,11 @@ namespace WAPIHelper
                 var done = new TaskCompletionSource<string>();
                 try
                 {
-                    webView21.Invoke(new MethodInvoker(async delegate
+                    webView.Invoke(new MethodInvoker(async delegate
                     {
                         try
                         {
-                            var r = await webView21.ExecuteScriptAsync(script);
+                            var r = await webView.ExecuteScriptAsync(script);
                             done.TrySetResult(r);
                         }
                         catch
@@ -1245,33 +1245,33 @@ namespace WAPIHelper
             return "";
         }
 
-        private static bool TrySendInvite(WebView2 webView21, string GroupId, string number, string textlink)
+        private static bool TrySendInvite(WebView2 webView, string GroupId, string number, string textlink)
         {
-            string inviteCode = getInviteCode(webView21, GroupId);
+            string inviteCode = getInviteCode(webView, GroupId);
             if (string.IsNullOrEmpty(inviteCode) || inviteCode == "failed" ||
                 inviteCode == "null" || inviteCode == "undefined")
                 return false;
 
-            SendDirectMessageAsync(webView21, number, textlink + " https://chat.whatsapp.com/" + inviteCode);
+            SendDirectMessageAsync(webView, number, textlink + " https://chat.whatsapp.com/" + inviteCode);
             return true;
         }
 
-        public static string addParticipants(WebView2 webView21, string GroupId, string number, bool snedCode, string textlink)
+        public static string addParticipants(WebView2 webView, string GroupId, string number, bool snedCode, string textlink)
         {
             CheckExecutingAssembly();
 
-            RunScript(webView21, "window._addParticipantsModel=[]");
-            RunScript(webView21, " window.FMARK.addParticipantsCustom(" + ToJsLiteral(GroupId) + "," + ToJsLiteral(number) + ",window._addParticipantsModel);");
+            RunScript(webView, "window._addParticipantsModel=[]");
+            RunScript(webView, " window.FMARK.addParticipantsCustom(" + ToJsLiteral(GroupId) + "," + ToJsLiteral(number) + ",window._addParticipantsModel);");
 
-            string participantStatus = SanitiseString(WaitForFirstResult(webView21, "_addParticipantsModel", 30000));
+            string participantStatus = SanitiseString(WaitForFirstResult(webView, "_addParticipantsModel", 30000));
 
             if (participantStatus == "failed")
-                return (snedCode && TrySendInvite(webView21, GroupId, number, textlink))
+                return (snedCode && TrySendInvite(webView, GroupId, number, textlink))
                     ? "Invitation Sent"
                     : "Falha";
 
             if (participantStatus.Contains("restricted it") && snedCode)
-                return TrySendInvite(webView21, GroupId, number, textlink)
+                return TrySendInvite(webView, GroupId, number, textlink)
                     ? "Não pode ser adicinado um convite foi enviado"
                     : "Falha";
 
@@ -1284,7 +1284,7 @@ namespace WAPIHelper
             return "Falha";
         }
 
-        public static async Task<string> PegarLastMessage(WebView2 webView21, string chatId)
+        public static async Task<string> PegarLastMessage(WebView2 webView, string chatId)
         {
 
 
@@ -1296,15 +1296,15 @@ namespace WAPIHelper
             string script = $"FMARK.getLastMessage({ToJsLiteral(chat)});";
             string returnscript = $"window.bodyValue";
             string jsonList = "";
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView21.ExecuteScriptAsync(script);
+                await webView.ExecuteScriptAsync(script);
             }));
 
 
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                jsonList = await webView21.ExecuteScriptAsync(returnscript);
+                jsonList = await webView.ExecuteScriptAsync(returnscript);
             }));
             while (jsonList == "") await Task.Delay(100);
 
@@ -1320,7 +1320,7 @@ namespace WAPIHelper
 
         }
 
-        public static async Task<bool> CreateGroup(WebView2 webView21, string GroupName, string Number)
+        public static async Task<bool> CreateGroup(WebView2 webView, string GroupName, string Number)
         {
             try
             {
@@ -1349,11 +1349,11 @@ namespace WAPIHelper
         ";
 
                     // 1. Injeta a função JavaScript
-                    await injectScript(jsCreateGroup, webView21);
+                    await injectScript(jsCreateGroup, webView);
 
                     // 2. Chama a função injetada passando o nome do grupo e o número
                     string js = $"await createGroup({ToJsLiteral(GroupName)}, {ToJsLiteral(Number)})";
-                    var result = await injectScript(js, webView21);
+                    var result = await injectScript(js, webView);
 
                     // 3. Define que "Success" representa sucesso
                     return SanitiseString(result.ToString().Trim('"')) == "Success";
@@ -1366,7 +1366,7 @@ namespace WAPIHelper
             }
         }
 
-        public static async Task<bool> JoinGroupAsync(WebView2 webView21, string GroupLink)
+        public static async Task<bool> JoinGroupAsync(WebView2 webView, string GroupLink)
         {
             CheckExecutingAssembly();
 
@@ -1374,16 +1374,16 @@ namespace WAPIHelper
 
             exJS = "window._groupJoinResult=[]";
 
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView21.ExecuteScriptAsync(exJS);
+                await webView.ExecuteScriptAsync(exJS);
             }));
 
             exJS = " window.FMARK.joinGroup(" + ToJsLiteral(GroupLink) + ",window._groupJoinResult)";
 
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView21.ExecuteScriptAsync(exJS);
+                await webView.ExecuteScriptAsync(exJS);
             }));
 
             exJS = "window._groupJoinResult.length";
@@ -1394,10 +1394,10 @@ namespace WAPIHelper
 
             while (Convert.ToInt32(totalDone) == 0)
             {
-                webView21.Invoke(new MethodInvoker(async delegate
+                webView.Invoke(new MethodInvoker(async delegate
                 {
 
-                    totalDone = await webView21.ExecuteScriptAsync(exJS);
+                    totalDone = await webView.ExecuteScriptAsync(exJS);
                 }));
 
             }
@@ -1408,9 +1408,9 @@ namespace WAPIHelper
 
                 while (result == "")
                 {
-                    webView21.Invoke(new MethodInvoker(async delegate
+                    webView.Invoke(new MethodInvoker(async delegate
                     {
-                        result = await webView21.CoreWebView2.ExecuteScriptAsync($"window._groupJoinResult[0]");
+                        result = await webView.CoreWebView2.ExecuteScriptAsync($"window._groupJoinResult[0]");
                     }));
                 }
             }
@@ -1439,16 +1439,16 @@ namespace WAPIHelper
 
         }
 
-        public static async Task<List<string>> GetGroupMembers(WAPI_GroupModel groupModel, WebView2 webView21)
+        public static async Task<List<string>> GetGroupMembers(WAPI_GroupModel groupModel, WebView2 webView)
         {
             CheckExecutingAssembly();
             List<string> members = new List<string>();
 
             string exJS = "";
             exJS = "window.members = [];";
-            await webView21.ExecuteScriptAsync(exJS);
+            await webView.ExecuteScriptAsync(exJS);
             exJS = "window.FMARK.getGroupMembes(" + ToJsLiteral(groupModel.GroupId) + ",window.members)";
-            await webView21.ExecuteScriptAsync(exJS);
+            await webView.ExecuteScriptAsync(exJS);
 
             exJS = "window.members.length";
 
@@ -1458,7 +1458,7 @@ namespace WAPIHelper
 
             while (Convert.ToInt32(totalDone) == 0)
             {
-                totalDone = await webView21.ExecuteScriptAsync(exJS);
+                totalDone = await webView.ExecuteScriptAsync(exJS);
 
             }
 
@@ -1466,7 +1466,7 @@ namespace WAPIHelper
 
             try
             {
-                result = await webView21.CoreWebView2.ExecuteScriptAsync($"window.members");
+                result = await webView.CoreWebView2.ExecuteScriptAsync($"window.members");
 
                 if (result != "")
                 {
@@ -1488,7 +1488,7 @@ namespace WAPIHelper
 
         }
 
-        public static async Task<List<string>> GetGroupExludeAdmin(WebView2 driver, string id)
+        public static async Task<List<string>> GetGroupExludeAdmin(WebView2 webView, string id)
         {
             string exJs = @"
         function getSerializedIds(data) {
@@ -1506,42 +1506,42 @@ namespace WAPIHelper
 
             string result = "";
 
-            driver.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await driver.CoreWebView2.ExecuteScriptAsync($"" + exJs + "");
+                await webView.CoreWebView2.ExecuteScriptAsync($"" + exJs + "");
             }));
             Thread.Sleep(2000);
-            driver.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                result = await driver.CoreWebView2.ExecuteScriptAsync("serializedIds");
+                result = await webView.CoreWebView2.ExecuteScriptAsync("serializedIds");
             }));
             while (result == "") await Task.Delay(100);
 
             return JsonConvert.DeserializeObject<List<string>>(result);
         }
 
-        public static List<string> GetAllGroupMembers(WebView2 driver, string id)
+        public static List<string> GetAllGroupMembers(WebView2 webView, string id)
         {
 
             var exJs = "window.serializedIds='';";
-            driver.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await driver.ExecuteScriptAsync($"{exJs}");
+                await webView.ExecuteScriptAsync($"{exJs}");
             }));
             Thread.Sleep(1000);
             exJs = "await window.FMARK.getGroupMemberCustom(" + ToJsLiteral(id) + ")";
             string result = "";
 
-            driver.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await injectScript(exJs, driver);
+                await injectScript(exJs, webView);
             }));
             Thread.Sleep(1000);
             exJs = "window.serializedIds";
 
-            driver.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                result = await driver.CoreWebView2.ExecuteScriptAsync(exJs);
+                result = await webView.CoreWebView2.ExecuteScriptAsync(exJs);
             }));
             while (result == "") Thread.Sleep(100);
             Thread.Sleep(1000);
@@ -1549,7 +1549,7 @@ namespace WAPIHelper
             return JsonConvert.DeserializeObject<List<string>>(result);
         }
 
-        public static async Task<List<WAPI_ContactModel>> getMyContacts(WebView2 webView21)
+        public static async Task<List<WAPI_ContactModel>> getMyContacts(WebView2 webView)
         {
             CheckExecutingAssembly();
             List<WAPI_ContactModel> WAPI_ContactModelList = new List<WAPI_ContactModel>();
@@ -1559,11 +1559,11 @@ namespace WAPIHelper
 
                 exJS = "window.chats = [];";
 
-                await webView21.ExecuteScriptAsync(exJS);
+                await webView.ExecuteScriptAsync(exJS);
 
                 exJS = "FMARK.getAllSavedContacts(window.chats);";
 
-                await webView21.ExecuteScriptAsync(exJS);
+                await webView.ExecuteScriptAsync(exJS);
 
                 exJS = "window.chats.length";
                 string totalDone = "0";
@@ -1571,12 +1571,12 @@ namespace WAPIHelper
                 while (Convert.ToInt32(totalDone) == 0)
                 {
 
-                    totalDone = await webView21.ExecuteScriptAsync(exJS);
+                    totalDone = await webView.ExecuteScriptAsync(exJS);
                 }
                 string result = "";
                 try
                 {
-                    result = await webView21.CoreWebView2.ExecuteScriptAsync($"window.chats");
+                    result = await webView.CoreWebView2.ExecuteScriptAsync($"window.chats");
 
 
                 }
@@ -1603,7 +1603,7 @@ namespace WAPIHelper
 
         }
 
-        public static async Task<List<WAPI_ContactModel>> getAllChats(WebView2 webView21)
+        public static async Task<List<WAPI_ContactModel>> getAllChats(WebView2 webView)
         {
             CheckExecutingAssembly();
             List<WAPI_ContactModel> WAPI_ContactModelList = new List<WAPI_ContactModel>();
@@ -1613,11 +1613,11 @@ namespace WAPIHelper
 
                 exJS = "window.chats = [];";
 
-                await webView21.ExecuteScriptAsync(exJS);
+                await webView.ExecuteScriptAsync(exJS);
 
                 exJS = "FMARK.getAllChatsCustom(window.chats);";
 
-                await webView21.ExecuteScriptAsync(exJS);
+                await webView.ExecuteScriptAsync(exJS);
 
                 exJS = "window.chats.length";
                 string totalDone = "0";
@@ -1625,12 +1625,12 @@ namespace WAPIHelper
                 while (Convert.ToInt32(totalDone) == 0)
                 {
 
-                    totalDone = await webView21.ExecuteScriptAsync(exJS);
+                    totalDone = await webView.ExecuteScriptAsync(exJS);
                 }
                 string result = "";
                 try
                 {
-                    result = await webView21.CoreWebView2.ExecuteScriptAsync($"window.chats");
+                    result = await webView.CoreWebView2.ExecuteScriptAsync($"window.chats");
 
 
                 }
@@ -1657,7 +1657,7 @@ namespace WAPIHelper
 
         }
 
-        public static async Task<string> InjectWapi(WebView2 webView21, string folderPath)
+        public static async Task<string> InjectWapi(WebView2 webView, string folderPath)
         {
             CheckExecutingAssembly();
 
@@ -1667,9 +1667,9 @@ namespace WAPIHelper
             {
                 fileContents = System.IO.File.ReadAllText(folderPath + "\\chatTemplate.csv");
 
-                webView21.Invoke(new MethodInvoker(async delegate
+                webView.Invoke(new MethodInvoker(async delegate
                 {
-                    await webView21.ExecuteScriptAsync(fileContents);
+                    await webView.ExecuteScriptAsync(fileContents);
                 }));
 
                 result = "true";
@@ -1726,7 +1726,7 @@ namespace WAPIHelper
         #endregion
 
 
-        public static async Task<string> Startcall(WebView2 webView21, string number)
+        public static async Task<string> Startcall(WebView2 webView, string number)
         {
             string jsScript = $"await window.FMARK.callOffer({ToJsLiteral(number + "@c.us")})";
 
@@ -1734,7 +1734,7 @@ namespace WAPIHelper
             {
                 await Task.Delay(3000);
 
-                var resultado = await injectScript(jsScript, webView21);
+                var resultado = await injectScript(jsScript, webView);
 
                 ModelCall modelCall = JsonConvert.DeserializeObject<ModelCall>(resultado.ToString());
 
@@ -1748,7 +1748,7 @@ namespace WAPIHelper
             }
         }
 
-        public static async Task SendEnqueteBot(WebView2 webView21, MessageModel_X message, string toNumber, bool isLid = false)
+        public static async Task SendEnqueteBot(WebView2 webView, MessageModel_X message, string toNumber, bool isLid = false)
         {
             if (message.enquetes == null || message.enquetes.Count == 0)
                 throw new ArgumentException("A lista de enquetes está vazia ou nula.");
@@ -1762,10 +1762,10 @@ namespace WAPIHelper
             string contatoId = isLid ? toNumber : toNumber + "@c.us";
 
             // Executa o script JS via window.FMARK.sendCreatePollMessage
-            await injectScript($"await window.FMARK.sendCreatePollMessage({ToJsLiteral(contatoId)},{ToJsLiteral(pollname)},[{string.Join(",", opcoes.Select(opcao => ToJsLiteral(opcao)))}],{{ selectableCount: 1 }})", webView21);
+            await injectScript($"await window.FMARK.sendCreatePollMessage({ToJsLiteral(contatoId)},{ToJsLiteral(pollname)},[{string.Join(",", opcoes.Select(opcao => ToJsLiteral(opcao)))}],{{ selectableCount: 1 }})", webView);
         }
 
-        public static async void SendListBot(WebView2 webView21, MessageModel_X message, string toNumber)
+        public static async void SendListBot(WebView2 webView, MessageModel_X message, string toNumber)
         {
             var lista = message.listas[0];
             string buttonText = lista.buttonText;
@@ -1803,14 +1803,14 @@ namespace WAPIHelper
                 script += "] },";
             }
             script += "] })";
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView21.ExecuteScriptAsync(script);
+                await webView.ExecuteScriptAsync(script);
             }));
 
         }
 
-        public static async void SendList(WebView2 webView21, MesageModel message, string toNumber)
+        public static async void SendList(WebView2 webView, MesageModel message, string toNumber)
         {
             var lista = message.listas[0];
             string buttonText = lista.buttonText;
@@ -1848,13 +1848,13 @@ namespace WAPIHelper
                 script += "] },";
             }
             script += "] })";
-            webView21.Invoke(new MethodInvoker(async delegate
+            webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView21.ExecuteScriptAsync(script);
+                await webView.ExecuteScriptAsync(script);
             }));
         }
 
-        public static async Task SendEnquete(WebView2 webView21, MesageModel message, string toNumber, string type = "chat")
+        public static async Task SendEnquete(WebView2 webView, MesageModel message, string toNumber, string type = "chat")
         {
             if (message.enquetes == null || message.enquetes.Count == 0)
                 throw new ArgumentException("A lista de enquetes está vazia ou nula.");
@@ -1868,14 +1868,14 @@ namespace WAPIHelper
             string contatoId = type.Equals("chat") ? "@c.us" : "";
 
             // Executa o script JS via window.FMARK.sendCreatePollMessage
-            await injectScript($"await window.FMARK.sendCreatePollMessage({ToJsLiteral(toNumber + contatoId)},{ToJsLiteral(pollname)},[{string.Join(",", opcoes.Select(opcao => ToJsLiteral(opcao)))}],{{ selectableCount: 1 }})", webView21);
+            await injectScript($"await window.FMARK.sendCreatePollMessage({ToJsLiteral(toNumber + contatoId)},{ToJsLiteral(pollname)},[{string.Join(",", opcoes.Select(opcao => ToJsLiteral(opcao)))}],{{ selectableCount: 1 }})", webView);
         }
 
-        public static async Task Endcall(WebView2 webView21, string id)
+        public static async Task Endcall(WebView2 webView, string id)
         {
 
 
-            await injectScript($"await window.FMARK.callEnd({ToJsLiteral(id)})", webView21);
+            await injectScript($"await window.FMARK.callEnd({ToJsLiteral(id)})", webView);
         }
     }
 }
