@@ -78,7 +78,7 @@ namespace WAPIHelper.Example
             var numbers = await WPPHelperX.validateNumber3(new[] { "5511987654321", "12345" }.Select(n => new ContactModel { number = n }).ToList(), 0, 0, webView);
             Console.WriteLine("validateNumber3: " + string.Join("; ", numbers.Select(n => n.id + " = " + n.numberExists)));
             foreach (var group in groups)
-                Console.WriteLine("GetGroup__x_canSend " + group.GroupId + ": " + await WPPHelperX.GetGroup__x_canSend(webView, group.GroupId));
+                Console.WriteLine("GetGroupCanSend " + group.GroupId + ": " + await WPPHelperX.GetGroupCanSend(webView, group.GroupId));
             Console.WriteLine("CreateGroup: " + await WPPHelperX.CreateGroup(webView, "Promoção", "5511987654321"));
 
             Console.WriteLine("The page received:");

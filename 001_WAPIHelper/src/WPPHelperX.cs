@@ -229,7 +229,7 @@ namespace WAPIHelper
             return SanitiseString(await webView.ExecuteScriptAsync(exJS));
         }
 
-        public static async void OpenChatopenChatBottomAsync(WebView2 webView, string number)
+        public static async void OpenChatBottomAsync(WebView2 webView, string number)
         {
             CheckExecutingAssembly();
             webView.Invoke(new MethodInvoker(async delegate
@@ -247,9 +247,9 @@ namespace WAPIHelper
             CheckExecutingAssembly();
             string id = (isLid ? number : number + "@c.us");
 
-            string ttype = "file";
+            string fileName = "file";
 
-            string exJS = "FMARK.sendImage(" + ToJsLiteral(ImageBase64) + "," + ToJsLiteral(id) + ", " + ToJsLiteral(ttype) + "," + ToJsLiteral(caption) + ");";
+            string exJS = "FMARK.sendImage(" + ToJsLiteral(ImageBase64) + "," + ToJsLiteral(id) + ", " + ToJsLiteral(fileName) + "," + ToJsLiteral(caption) + ");";
             webView.Invoke(new MethodInvoker(async delegate
             {
                 await webView.ExecuteScriptAsync(exJS);
@@ -684,7 +684,7 @@ namespace WAPIHelper
 
         #region Group Management
 
-        public static async Task<bool> GetGroup__x_canSend(WebView2 webView, string GroupId)
+        public static async Task<bool> GetGroupCanSend(WebView2 webView, string GroupId)
         {
             try
             {
@@ -1256,7 +1256,7 @@ namespace WAPIHelper
             return true;
         }
 
-        public static string addParticipants(WebView2 webView, string GroupId, string number, bool snedCode, string textlink)
+        public static string addParticipants(WebView2 webView, string GroupId, string number, bool sendCode, string textlink)
         {
             CheckExecutingAssembly();
 
@@ -1266,11 +1266,11 @@ namespace WAPIHelper
             string participantStatus = SanitiseString(WaitForFirstResult(webView, "_addParticipantsModel", 30000));
 
             if (participantStatus == "failed")
-                return (snedCode && TrySendInvite(webView, GroupId, number, textlink))
+                return (sendCode && TrySendInvite(webView, GroupId, number, textlink))
                     ? "Invitation Sent"
                     : "Falha";
 
-            if (participantStatus.Contains("restricted it") && snedCode)
+            if (participantStatus.Contains("restricted it") && sendCode)
                 return TrySendInvite(webView, GroupId, number, textlink)
                     ? "Não pode ser adicinado um convite foi enviado"
                     : "Falha";

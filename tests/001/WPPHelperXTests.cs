@@ -111,8 +111,8 @@ namespace Tests.WAPI
                 var webView = await Page("{ checkIsCanSend: function (id, arr) { setTimeout(function () { arr.push(id == '1@g.us'); }, 50); }," +
                     " CreateGroupCustom: function (name, number, arr) { calls.push([name, number]); setTimeout(function () { arr.push('Success'); }, 50); } }");
 
-                Assert.True(await WPPHelperX.GetGroup__x_canSend(webView, "1@g.us"));
-                Assert.False(await WPPHelperX.GetGroup__x_canSend(webView, "2@g.us"));
+                Assert.True(await WPPHelperX.GetGroupCanSend(webView, "1@g.us"));
+                Assert.False(await WPPHelperX.GetGroupCanSend(webView, "2@g.us"));
                 Assert.True(await WPPHelperX.CreateGroup(webView, "Clientes", "5511987654321"));
                 Assert.Equal(new[] { "Clientes", "5511987654321" }, (await Calls(webView))[0].Select(v => (string)v));
             });
