@@ -79,7 +79,7 @@ namespace WAPIHelper
             string exJS = "";
             webView.Invoke(new MethodInvoker(async delegate
             {
-                exJS = "await window.FMARK.markComposing(" + ToJsLiteral(number + "@c.us") + ", " + Convert.ToInt32(interval) + ")";
+                exJS = "await window.FMARK.markComposing(" + ToJsLiteral(number + "@c.us") + ", " + interval + ")";
                 await injectScript(exJS, webView);
             }));
             Thread.Sleep(interval);
@@ -172,7 +172,7 @@ namespace WAPIHelper
                 await Task.Delay(3000);
 
 
-                return int.TryParse(Regex.Unescape((result.ToString()).Trim('"')), out var res) ? res : 0;
+                return int.TryParse(Regex.Unescape(result.ToString().Trim('"')), out var res) ? res : 0;
             }
             catch
             {
@@ -360,12 +360,12 @@ namespace WAPIHelper
             }
             catch (Exception)
             {
-                return number.ToString();
+                return number;
 
             }
             if (result == "")
             {
-                return number.ToString();
+                return number;
             }
             return result;
 
@@ -1101,7 +1101,7 @@ namespace WAPIHelper
                 webView.Invoke(new MethodInvoker(async delegate
                 {
 
-                    result = await webView.CoreWebView2.ExecuteScriptAsync($"window._groupMemberMesageCountModel");
+                    result = await webView.CoreWebView2.ExecuteScriptAsync("window._groupMemberMesageCountModel");
 
                 }));
 
@@ -1113,7 +1113,7 @@ namespace WAPIHelper
                 webView.Invoke(new MethodInvoker(async delegate
                 {
 
-                    result = await webView.CoreWebView2.ExecuteScriptAsync($"window._groupMemberMesageCountModel");;
+                    result = await webView.CoreWebView2.ExecuteScriptAsync("window._groupMemberMesageCountModel");
 
                 }));
 
@@ -1165,7 +1165,7 @@ namespace WAPIHelper
             {
                 while (result == "")
                 {
-                    result = await webView.CoreWebView2.ExecuteScriptAsync($"window._myownGroupModel");
+                    result = await webView.CoreWebView2.ExecuteScriptAsync("window._myownGroupModel");
                 }
 
 
@@ -1294,7 +1294,7 @@ namespace WAPIHelper
 
 
             string script = $"FMARK.getLastMessage({ToJsLiteral(chat)});";
-            string returnscript = $"window.bodyValue";
+            string returnscript = "window.bodyValue";
             string jsonList = "";
             webView.Invoke(new MethodInvoker(async delegate
             {
@@ -1410,7 +1410,7 @@ namespace WAPIHelper
                 {
                     webView.Invoke(new MethodInvoker(async delegate
                     {
-                        result = await webView.CoreWebView2.ExecuteScriptAsync($"window._groupJoinResult[0]");
+                        result = await webView.CoreWebView2.ExecuteScriptAsync("window._groupJoinResult[0]");
                     }));
                 }
             }
@@ -1466,7 +1466,7 @@ namespace WAPIHelper
 
             try
             {
-                result = await webView.CoreWebView2.ExecuteScriptAsync($"window.members");
+                result = await webView.CoreWebView2.ExecuteScriptAsync("window.members");
 
                 if (result != "")
                 {
@@ -1508,7 +1508,7 @@ namespace WAPIHelper
 
             webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView.CoreWebView2.ExecuteScriptAsync($"" + exJs + "");
+                await webView.CoreWebView2.ExecuteScriptAsync(exJs);
             }));
             Thread.Sleep(2000);
             webView.Invoke(new MethodInvoker(async delegate
@@ -1526,7 +1526,7 @@ namespace WAPIHelper
             var exJs = "window.serializedIds='';";
             webView.Invoke(new MethodInvoker(async delegate
             {
-                await webView.ExecuteScriptAsync($"{exJs}");
+                await webView.ExecuteScriptAsync(exJs);
             }));
             Thread.Sleep(1000);
             exJs = "await window.FMARK.getGroupMemberCustom(" + ToJsLiteral(id) + ")";
@@ -1576,7 +1576,7 @@ namespace WAPIHelper
                 string result = "";
                 try
                 {
-                    result = await webView.CoreWebView2.ExecuteScriptAsync($"window.chats");
+                    result = await webView.CoreWebView2.ExecuteScriptAsync("window.chats");
 
 
                 }
@@ -1630,7 +1630,7 @@ namespace WAPIHelper
                 string result = "";
                 try
                 {
-                    result = await webView.CoreWebView2.ExecuteScriptAsync($"window.chats");
+                    result = await webView.CoreWebView2.ExecuteScriptAsync("window.chats");
 
 
                 }
