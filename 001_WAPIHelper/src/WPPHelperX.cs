@@ -21,8 +21,6 @@ namespace WAPIHelper
 {
     public class WPPHelperX
     {
-        #region Core JS Injection Helpers
-
         private static void CheckExecutingAssembly()
         {
         }
@@ -87,10 +85,6 @@ namespace WAPIHelper
             return true;
         }
 
-        #endregion
-
-        #region Messaging
-
         public static async Task<bool> JoinGroup(WebView2 webView, string GroupLink)
         {
             try
@@ -118,10 +112,6 @@ namespace WAPIHelper
 
             return true;
         }
-
-        #endregion
-
-        #region Group & Chat Management
 
         public static async Task<int> GetChatStatistics(WebView2 webView, string queryType)
         {
@@ -237,7 +227,6 @@ namespace WAPIHelper
                 await webView.ExecuteScriptAsync("window.FMARK.openChatBottom(" + ToJsLiteral(number + "@c.us") + ")");
             }));
         }
-        #endregion
 
         #region Message Sending
 
@@ -306,8 +295,6 @@ namespace WAPIHelper
             }));
         }
         #endregion
-
-        #region Number Validation
 
         public static string queryExists(WebView2 webView, string number)
         {
@@ -636,12 +623,10 @@ namespace WAPIHelper
             }
             catch (Exception ex)
             {
-                Console.Error.WriteLine($"Erro em ValidateNumber3Optimized: {ex.Message}");
+                Console.Error.WriteLine($"Erro em validateNumber3: {ex.Message}");
                 throw;
             }
         }
-
-        #endregion
 
         #region Group Messaging
 
@@ -681,8 +666,6 @@ namespace WAPIHelper
         }
 
         #endregion
-
-        #region Group Management
 
         public static async Task<bool> GetGroupCanSend(WebView2 webView, string GroupId)
         {
@@ -822,7 +805,7 @@ namespace WAPIHelper
             }
             catch (Exception ex)
             {
-                Console.Error.WriteLine($"Erro em GetAllLabelsWithJsonInjection: {ex.Message}");
+                Console.Error.WriteLine($"Erro em getAllLabels: {ex.Message}");
             }
 
             return allLabels;
@@ -1683,8 +1666,6 @@ namespace WAPIHelper
 
             return result;
         }
-
-        #endregion
 
         #region Helpers
 
