@@ -603,19 +603,19 @@ namespace WhatsAppMarketing.Forms
         /// Adds a chip. If chipGroup already exists the chip is appended; when no chip document is
         /// loaded yet, the whole document is rebuilt.
         /// </summary>
-        private void CommonGenerateVariable(WebBrowser webBrowser, MaterialMultiLineTextBox2 richTextBox, string name, string variable, string idl)
+        private void CommonGenerateVariable(WebBrowser webBrowser, MaterialMultiLineTextBox2 richTextBox, string name, string variable, string id)
         {
 
 
 
             if (webBrowser.Document != null && webBrowser.Document.Body != null && webBrowser.Document.GetElementById("chipGroup") != null)
             {
-                AddVariableToExistingContent(webBrowser, name, variable, idl);
+                AddVariableToExistingContent(webBrowser, name, variable, id);
             }
             else
             {
                 // Adicionar como primeira variável
-                CreateInitialContent(webBrowser, name, variable, idl);
+                CreateInitialContent(webBrowser, name, variable, id);
             }
 
             // IMPORTANTE: Aguardar o documento estar totalmente pronto antes de configurar eventos
@@ -640,7 +640,7 @@ namespace WhatsAppMarketing.Forms
         /// expected to leave body open. Every other method finds the chips through the id
         /// chipGroup.
         /// </summary>
-        private void CreateInitialContent(WebBrowser webBrowser, string name, string variable, string idl)
+        private void CreateInitialContent(WebBrowser webBrowser, string name, string variable, string id)
         {
             //Carrega criação base em HTML do chipsHTML
             string TEXT_HTML_BASE = WASender.Storage.DocumentHtmlString;
@@ -910,7 +910,7 @@ namespace WhatsAppMarketing.Forms
     <div class='chip-header'>Variáveis do Sistema</div>
     <div class='chip-group' id='chipGroup'>");
             // Adiciona os chips na chipGroup
-            templateHTML.Append(CreateChipHtml(name, variable, idl));
+            templateHTML.Append(CreateChipHtml(name, variable, id));
             templateHTML.Append("</div></div>"); // chip-container
             templateHTML.Append("</body></html>");
 
@@ -921,7 +921,7 @@ namespace WhatsAppMarketing.Forms
         /// Appends one chip to chipGroup. On any failure a warning is shown and the document is
         /// rebuilt holding only this chip.
         /// </summary>
-        private void AddVariableToExistingContent(WebBrowser webBrowser, string name, string variable, string idl)
+        private void AddVariableToExistingContent(WebBrowser webBrowser, string name, string variable, string id)
         {
             try
             {
@@ -941,7 +941,7 @@ namespace WhatsAppMarketing.Forms
                     }
 
                     // Cria o HTML do novo chip
-                    string newChipHtml = CreateChipHtml(name, variable, idl);
+                    string newChipHtml = CreateChipHtml(name, variable, id);
 
                     // Adiciona o chip ao final do grupo
                     chipGroup.InnerHtml += newChipHtml;
@@ -976,7 +976,7 @@ namespace WhatsAppMarketing.Forms
                 else
                 {
                     // Fallback: cria totalmente do zero
-                    CreateInitialContent(webBrowser, name, variable, idl);
+                    CreateInitialContent(webBrowser, name, variable, id);
                 }
             }
             catch (Exception ex)
@@ -984,14 +984,14 @@ namespace WhatsAppMarketing.Forms
                     System.Windows.Forms.MessageBox.Show("Erro ao adicionar variável: " + ex.Message, "Erro",
                                System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                 // Em caso de erro, recria todo o conteúdo
-                CreateInitialContent(webBrowser, name, variable, idl);
+                CreateInitialContent(webBrowser, name, variable, id);
             }
         }
 
         /// <summary>
         /// Cria o HTML de um chip individual
         /// </summary>
-        private string CreateChipHtml(string name, string variable, string idl)
+        private string CreateChipHtml(string name, string variable, string id)
         {
             string variableType = DetectVariableType(variable);
             // Values longer than 25 characters are cut to 22 plus "...", so the preview never
@@ -1008,7 +1008,7 @@ namespace WhatsAppMarketing.Forms
             // GetAttribute later returns the original strings to HandleChipClick and
             // CollectVariablesFromChips.
             return $@"
-<div class='chip' data-id='{idl}' data-name='{safeName}' data-variable='{safeVariable}'>
+<div class='chip' data-id='{id}' data-name='{safeName}' data-variable='{safeVariable}'>
     <div class='chip-type-indicator type-{variableType}'></div>
     <div class='chip-content'>
         <div class='chip-name'>{safeName}</div>
