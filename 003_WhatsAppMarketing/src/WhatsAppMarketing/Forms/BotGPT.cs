@@ -454,9 +454,9 @@ namespace WhatsAppMarketing.Forms
 
             SetBotProfile();
             Hide();
-            var val = new BotGPTOn(controladora, canceltoken);
-            val.FormClosed += (s, args) => this.Show();
-            val.Show();
+            var botWindow = new BotGPTOn(controladora, canceltoken);
+            botWindow.FormClosed += (s, args) => this.Show();
+            botWindow.Show();
         }
         public string getModelGpt(string selectedText)
         {
@@ -1194,20 +1194,20 @@ namespace WhatsAppMarketing.Forms
 
                     // Only the edit and remove buttons carry data-action. Anything else is treated
                     // as a click on the chip body.
-                    string tag = element.GetAttribute("data-action");
+                    string action = element.GetAttribute("data-action");
 
                     // Se clicou em uma ação específica (editar/remover)
-                    if (!string.IsNullOrEmpty(tag))
+                    if (!string.IsNullOrEmpty(action))
                     {
                         // Encontra o chip pai
                         var chip = FindChipElement(element);
                         if (chip == null) return;
 
-                        if (tag == "edit")
+                        if (action == "edit")
                         {
                             HandleEditClick(chip);
                         }
-                        else if (tag == "remove")
+                        else if (action == "remove")
                         {
                             HandleRemoveClick(chip);
                         }
