@@ -85,9 +85,9 @@ namespace WhatsAppMarketing.Forms
         /// </summary>
         private List<ConnectedAccountModel> LoadBrowsers()
         {
-            var query = new SqLiteBaseRepository().ReadData(false);
+            var sessions = new SqLiteBaseRepository().ReadData(false);
 
-            List<ConnectedAccountModel> listBrowsers = query.AsEnumerable().Select(
+            return sessions.AsEnumerable().Select(
                row => new ConnectedAccountModel
                {
                    ID = row["Id"].ToString(),
@@ -95,8 +95,6 @@ namespace WhatsAppMarketing.Forms
                    sesionID = row["sesionId"].ToString(),
                    usedCount = row.Table.Rows.Count
                }).ToList();
-
-            return listBrowsers;
         }
 
         #endregion
