@@ -334,7 +334,7 @@ namespace WhatsAppMarketing.Forms
                 var directory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "WhatsAppMarketing configs"); // Cria o diretório se não existir
                 Directory.CreateDirectory(directory);
                 string jsonPath = Path.Combine(directory, "BotGPT_config.json");
-                BotModel ObjectBotModel = new BotModel
+                BotModel botModel = new BotModel
                 {
                     Browsers = new List<ConnectedAccountModel> { LoadBrowsers()?.Find(b => b.sessionName.Equals(cbSelectBrowser.SelectedItem?.ToString())), LoadBrowsers()?.Find(b => b.sessionName.Equals(metaGptControl.ModelMetaGptControl?.browserSelected)) }.Where(b => b != null).ToList(),
                     Language = cbLanguage.Text,
@@ -345,10 +345,10 @@ namespace WhatsAppMarketing.Forms
                     Model_Gpt = getModelGpt(chatGptControl.cbModelChatGpt.SelectedItem?.ToString()),
                     variableModel = CollectVariablesFromChips(webBrowserSingle) // Coleta as variáveis dos chips
                 };
-                File.WriteAllText(jsonPath, JsonConvert.SerializeObject(ObjectBotModel, Formatting.Indented));
+                File.WriteAllText(jsonPath, JsonConvert.SerializeObject(botModel, Formatting.Indented));
                 Console.WriteLine("JSON Updated.");
                 // Also rewrites ApiKey2.json with the key text.
-                apisalvar(ObjectBotModel);
+                apisalvar(botModel);
             }
             catch (Exception ex)
             {
@@ -381,13 +381,13 @@ namespace WhatsAppMarketing.Forms
                 var directory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "WhatsAppMarketing configs"); // Cria o diretório se não existir
                 Directory.CreateDirectory(directory);
 
-                var profilePath = Path.Combine(directory, "ApiKey2.json");
+                var apiKeyPath = Path.Combine(directory, "ApiKey2.json");
 
-                if (File.Exists(profilePath))
+                if (File.Exists(apiKeyPath))
                 {
-                    var json = File.ReadAllText(profilePath);
-                    botProfile.APIKey = json;
-                    chatGptControl.TextBox1.Text = json;
+                    var apiKey = File.ReadAllText(apiKeyPath);
+                    botProfile.APIKey = apiKey;
+                    chatGptControl.TextBox1.Text = apiKey;
                 }
             }
             catch (Exception ex)
