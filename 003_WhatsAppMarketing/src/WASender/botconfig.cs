@@ -28,7 +28,7 @@ namespace WASender
             public bool apipropcheck { get; set; }
 
         }
-        private WaAutoReplyBot.WaAutoReplyForm waSenderForm;
+        private WaAutoReplyBot.WaAutoReplyForm waAutoReplyForm;
         private IContainer components = null;
         public MaterialCheckbox apipropcheck;
         public MaterialTextBox2 txtapilink;
@@ -51,7 +51,7 @@ namespace WASender
         public botconfig(WaAutoReplyBot.WaAutoReplyForm _waAutoReplyForm)
         {
             InitializeComponent();
-            waSenderForm = _waAutoReplyForm;
+            waAutoReplyForm = _waAutoReplyForm;
             // Both boxes stay hidden until their checkbox is checked. Setting the checkboxes in
             // init() can show them again through the handlers.
             txtapikey.Visible = false;
