@@ -149,12 +149,12 @@ namespace WASender
                 string baseDir = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
                 string filename = "ConfigExtra.json";
                 string folderName = "WhatsAppMarketing configs";
-                string fullPath = Path.Combine(baseDir, folderName);
+                string folderPath = Path.Combine(baseDir, folderName);
                 // Does nothing if the folder already exists. The result is
                 // Documents\WhatsAppMarketing configs\ConfigExtra.json, overwritten on every
                 // close.
-                Directory.CreateDirectory(fullPath);
-                string fullpath = Path.Combine(fullPath, filename);
+                Directory.CreateDirectory(folderPath);
+                string filePath = Path.Combine(folderPath, filename);
                 ConfigExtra configs = new ConfigExtra
                 {
                     ApiKey = txtapikey.Text,
@@ -168,7 +168,7 @@ namespace WASender
 
                 };
                 string json = JsonConvert.SerializeObject(configs, Formatting.Indented);
-                File.WriteAllText(fullpath, json);
+                File.WriteAllText(filePath, json);
 
                 Constantes.apiopen = useaichecbox.Checked;
                 Constantes.apilink = apipropcheck.Checked;
