@@ -750,9 +750,7 @@ namespace WhatsAppMarketing.Forms
                 // 5. Converter áudio para texto
                 ScalableOggToTextConverter converter = new ScalableOggToTextConverter(modelPath);
 
-                string transcription = await converter.ConvertOggToTextAsync(audioFilePath);
-
-                return  transcription;
+                return await converter.ConvertOggToTextAsync(audioFilePath);
                 }
                 finally { 
                 MediaFoundationApi.Shutdown();
