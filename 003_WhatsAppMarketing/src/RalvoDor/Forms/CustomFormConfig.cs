@@ -20,7 +20,7 @@ namespace RalvoDor.Forms
         public bool ProgramNameColor { get; set; }
         
         /// <summary>
-        /// Path to a custom image file
+        /// The logo as Base64 PNG text
         /// </summary>
         public string ProgramImage { get; set; }
         
