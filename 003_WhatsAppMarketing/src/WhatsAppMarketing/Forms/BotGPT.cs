@@ -641,11 +641,9 @@ namespace WhatsAppMarketing.Forms
         private void CreateInitialContent(WebBrowser webBrowser, string name, string variable, string id)
         {
             //Carrega criação base em HTML do chipsHTML
-            string TEXT_HTML_BASE = WASender.Storage.DocumentHtmlString;
-
             StringBuilder templateHTML = new StringBuilder();
             templateHTML.Clear();
-            templateHTML.Append(TEXT_HTML_BASE);
+            templateHTML.Append(WASender.Storage.DocumentHtmlString);
 
             // Adiciona a caixa de chips "lógica" no final do HTML base
             templateHTML.Append(@"
