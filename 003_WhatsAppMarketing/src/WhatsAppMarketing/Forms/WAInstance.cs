@@ -373,7 +373,7 @@ namespace WhatsAppMarketing.Forms
                     return;
                 }
 
-                // ✅ VERIFICA SE JÁ EXISTE TRACKER ATIVO PARA ESTE USUÁRIO
+                // VERIFICA SE JÁ EXISTE TRACKER ATIVO PARA ESTE USUÁRIO
                 lock (trackerLock)
                 {
                     var existingTracker = messageTrackers.Values
@@ -398,7 +398,7 @@ namespace WhatsAppMarketing.Forms
                 // Mostra animação "composing"
                 await injectScript($"await window.FMARK.markComposing({JsString(from)}, 8000)", browserDefault);
 
-                // ✅ CRIA TRACKER COMPLETO COM INFORMAÇÕES RELEVANTES
+                // CRIA TRACKER COMPLETO COM INFORMAÇÕES RELEVANTES
                 var tracker = new MessageTracker
                 {
                     MessageId = userMsgId,
@@ -428,7 +428,7 @@ namespace WhatsAppMarketing.Forms
                     return; // Se não conseguir extrair ID, sai
                 }
 
-                // ✅ COMPLETA INFORMAÇÕES DO TRACKER E SALVA
+                // COMPLETA INFORMAÇÕES DO TRACKER E SALVA
                 tracker.ReplyMessageId = replyMessageId;
                 lock (trackerLock)
                 {
@@ -450,7 +450,7 @@ namespace WhatsAppMarketing.Forms
         {
             try
             {
-                // ✅ SELECIONA O TRACKER MAIS ANTIGO NÃO PROCESSADO
+                // SELECIONA O TRACKER MAIS ANTIGO NÃO PROCESSADO
                 MessageTracker activeTracker;
                 lock (trackerLock)
                 {
@@ -492,10 +492,10 @@ namespace WhatsAppMarketing.Forms
                 string iaResponse = ToolsUtils.CleanResponseJson(response.Body);
                 string responseText = ApplyVariables(iaResponse);
 
-                // ✅ ENVIA DIRETAMENTE PARA O USUÁRIO ORIGINAL (SEM QUOTE!)
+                // ENVIA DIRETAMENTE PARA O USUÁRIO ORIGINAL (SEM QUOTE!)
                 await Message.SendMessage(browserDefault, activeTracker.ChatId, responseText);
 
-                // ✅ MARCA COMO PROCESSADO E REMOVE TRACKER
+                // MARCA COMO PROCESSADO E REMOVE TRACKER
                 lock (trackerLock)
                 {
                     activeTracker.IsProcessed = true;
@@ -650,7 +650,7 @@ namespace WhatsAppMarketing.Forms
                 return null;
             }
         }
-        // ✅ MÉTODO PARA LIMPEZA PERIÓDICA DE TRACKERS ANTIGOS
+        // MÉTODO PARA LIMPEZA PERIÓDICA DE TRACKERS ANTIGOS
         public void CleanupOldTrackers()
         {
             lock (trackerLock)
