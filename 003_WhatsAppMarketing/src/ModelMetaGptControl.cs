@@ -2,7 +2,6 @@ using OpenAI_API;
 using OpenAI_API.Models;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using RestSharp;
 using System.Data.SQLite;
 using System.Net.Http;
 using System.Net.Http.Headers;

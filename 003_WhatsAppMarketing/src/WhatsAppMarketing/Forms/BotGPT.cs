@@ -1,4 +1,3 @@
-using FluentValidation;
 using FontAwesome.Sharp;
 using Models;
 using Newtonsoft.Json;
