@@ -14,7 +14,7 @@ namespace Tests
     {
         // 3.004 s, made once: espeak-ng -v pt-br -s 150 -w ptt.wav "Olá, quero saber o preço do produto."
         // && opusenc --bitrate 16 ptt.wav ptt.ogg
-        private static readonly string Ptt = Path.Combine(AppContext.BaseDirectory, "003", "data", "ptt.ogg");
+        private static readonly string Ptt = Path.Combine(AppContext.BaseDirectory, "WhatsAppMarketing", "data", "ptt.ogg");
         private const string NoWords = "{\"alternatives\" : [{\"text\" : \"\", \"confidence\" : 0}]}";
 
         [Fact]
