@@ -72,8 +72,8 @@ namespace APIFentaVia.Control.ApiNotification
                                     // model with that campaign name. If either lookup finds
                                     // nothing, First throws, the catch at the end of this record
                                     // logs it, and the record gets no message.
-                                    var modelMessagesFlow = ConstantsApiNotification.messagesModel.AsQueryable().First(mm => mm.campaign == ConstantsApiNotification.campaigns.AsQueryable().Where(c => c.notification_id == dt.notification_id).First().name);
-                                    var message = modelMessagesFlow.message;
+                                    var messageModel = ConstantsApiNotification.messagesModel.AsQueryable().First(mm => mm.campaign == ConstantsApiNotification.campaigns.AsQueryable().Where(c => c.notification_id == dt.notification_id).First().name);
+                                    var message = messageModel.message;
 
                                     foreach (var variable in ConstantsApiNotification.variables)
                                     {
@@ -112,8 +112,8 @@ namespace APIFentaVia.Control.ApiNotification
                                     messageToSend.idData = dt.id.ToString();
                                     messageToSend.MessageText = messageText;
 
-                                    string numberPrefixame = String.Empty;
-                                    string numberName = String.Empty;
+                                    string numberPrefix = String.Empty;
+                                    string localNumber = String.Empty;
                                     // The first three entries of variables are read by position as
                                     // name, area prefix and number. Fewer than three entries
                                     // throws here and skips the record. Unlike the template loop
@@ -137,7 +137,7 @@ namespace APIFentaVia.Control.ApiNotification
                                         {
                                             try
                                             {
-                                                numberPrefixame = dt.deserializedData.AsQueryable().First(d => d.Key == pv).Value;
+                                                numberPrefix = dt.deserializedData.AsQueryable().First(d => d.Key == pv).Value;
                                             }
                                             catch { }
                                         }
@@ -149,25 +149,25 @@ namespace APIFentaVia.Control.ApiNotification
                                         {
                                             try
                                             {
-                                                numberName = dt.deserializedData.AsQueryable().First(d => d.Key == pv).Value;
+                                                localNumber = dt.deserializedData.AsQueryable().First(d => d.Key == pv).Value;
                                             }
                                             catch { }
                                         }
                                     }
 
-                                    // With onlyBr set, "55" is put in front unless numberName
+                                    // With onlyBr set, "55" is put in front unless localNumber
                                     // itself already starts with "55". The prefix is not examined.
                                     // Example: prefix "11", number "987654321" gives
                                     // "5511987654321". With onlyBr off, the same input gives
                                     // "11987654321".
-                                    string fullNumber = ConstantsApiNotification.onlyBr && !numberName.StartsWith("55") ? "55" + numberPrefixame + numberName : (numberPrefixame + numberName);
+                                    string fullNumber = ConstantsApiNotification.onlyBr && !localNumber.StartsWith("55") ? "55" + numberPrefix + localNumber : (numberPrefix + localNumber);
 
                                     messageToSend.Number = fullNumber;
-                                    messageToSend.Origin = modelMessagesFlow?.campaign;
+                                    messageToSend.Origin = messageModel?.campaign;
                                     messageToSend.Register = DateTime.Now;
                                     messageToSend.Status = "Pendente";
                                     // A missing tag is stored as "" rather than null.
-                                    messageToSend.Tags = modelMessagesFlow?.tag != null ? modelMessagesFlow?.tag : "";
+                                    messageToSend.Tags = messageModel?.tag != null ? messageModel?.tag : "";
 
                                     try
                                     {
@@ -243,7 +243,7 @@ namespace APIFentaVia.Control.ApiNotification
                                         ModelButtonsFlow modelButtonsFlow = null;
                                         ModelMediasFlow modelMediasFlow = null;
 
-                                        string modelmessageFlow = null;
+                                        string pendingText = null;
                                         int delaymessage = 0;
 
 
@@ -268,22 +268,22 @@ namespace APIFentaVia.Control.ApiNotification
                                                 case "MessageForm":
                                                     delaymessage = message.messageobject.delay;
                                                     // The template text goes out as verifyVariables filled it for this record.
-                                                    modelmessageFlow = message.messageobject.listobjects == messageflow.message ? item.MessageText : message.messageobject.listobjects.ToString();
+                                                    pendingText = message.messageobject.listobjects == messageflow.message ? item.MessageText : message.messageobject.listobjects.ToString();
                                                     break;
                                             }
-                                            Console.WriteLine("teste: " + modelmessageFlow);
+                                            Console.WriteLine("teste: " + pendingText);
                                             if (modelMediasFlow != null)
                                             {
                                                 var base64 = getFullBase64(modelMediasFlow);
                                                 // With legenda set, the pending text is sent as the
                                                 // caption. Otherwise the caption is empty and the
                                                 // pending text is sent first as its own message.
-                                                var legenda = modelMediasFlow.legenda ? modelmessageFlow : "";
-                                                if (legenda == "" && !string.IsNullOrEmpty(modelmessageFlow))
+                                                var legenda = modelMediasFlow.legenda ? pendingText : "";
+                                                if (legenda == "" && !string.IsNullOrEmpty(pendingText))
                                                 {
                                                     await Task.Delay(delaymessage);
-                                                    var resjpr = await SendMessage.Text(fullNumber, modelmessageFlow);
-                                                    if (resjpr.Success)
+                                                    var textResponse = await SendMessage.Text(fullNumber, pendingText);
+                                                    if (textResponse.Success)
                                                     {
                                                         System.Console.WriteLine("Enviando com sucesso");
                                                     }
@@ -307,23 +307,23 @@ namespace APIFentaVia.Control.ApiNotification
                                                 // build a fresh message. The text becomes "" rather
                                                 // than null.
                                                 modelMediasFlow = null;
-                                                modelmessageFlow = "";
+                                                pendingText = "";
                                             }
                                             else
                                             {
                                                 if (modelButtonsFlow != null)
                                                 {
                                                     string buttonserialize = buttonsReturn(modelButtonsFlow);
-                                                    javascriptResponse = await SendMessage.Botoes(fullNumber, modelmessageFlow, buttonserialize);
+                                                    javascriptResponse = await SendMessage.Botoes(fullNumber, pendingText, buttonserialize);
                                                     modelButtonsFlow = null;
-                                                    modelmessageFlow = "";
+                                                    pendingText = "";
                                                 }
                                                 else
                                                 {
                                                     // A text step is held back when the next step is a
                                                     // ButtonForm, so that the text becomes the body of
                                                     // the button message instead of a separate text.
-                                                    if ((!string.IsNullOrEmpty(modelmessageFlow) && index == messageflow.messages.Count - 1) || (index < messageflow.messages.Count - 1 && !messageflow.messages[index + 1].messageobject.nameobject.Equals("ButtonForm")))
+                                                    if ((!string.IsNullOrEmpty(pendingText) && index == messageflow.messages.Count - 1) || (index < messageflow.messages.Count - 1 && !messageflow.messages[index + 1].messageobject.nameobject.Equals("ButtonForm")))
                                                     {
                                                         bool modelmedia_legenda = false;
                                                         // A text step is also held back when the next step
@@ -341,8 +341,8 @@ namespace APIFentaVia.Control.ApiNotification
                                                             await Task.Delay(500);
                                                             System.Console.WriteLine("Delay:" + delaymessage.ToString());
                                                             await Task.Delay(delaymessage);
-                                                            javascriptResponse = await SendMessage.Text(fullNumber, modelmessageFlow);
-                                                            modelmessageFlow = "";
+                                                            javascriptResponse = await SendMessage.Text(fullNumber, pendingText);
+                                                            pendingText = "";
                                                         }
                                                     }
                                                 }
@@ -370,7 +370,7 @@ namespace APIFentaVia.Control.ApiNotification
                                         }
                                         modelButtonsFlow = null;
                                         modelMediasFlow = null;
-                                        modelmessageFlow = null;
+                                        pendingText = null;
                                         javascriptResponse = null;
                                     }
                                 }
@@ -430,7 +430,7 @@ namespace APIFentaVia.Control.ApiNotification
                                     ModelButtonsFlow modelButtonsFlow = null;
                                     ModelMediasFlow modelMediasFlow = null;
 
-                                    string modelmessageFlow = null;
+                                    string pendingText = null;
                                     int delaymessage = 0;
 
 
@@ -451,19 +451,19 @@ namespace APIFentaVia.Control.ApiNotification
                                             case "MessageForm":
                                                 delaymessage = message.messageobject.delay;
                                                 // The template text goes out as verifyVariables filled it for this record, in its own campaign's flow only.
-                                                modelmessageFlow = messageflow.campaign == item.Origin && message.messageobject.listobjects == messageflow.message ? item.MessageText : message.messageobject.listobjects.ToString();
+                                                pendingText = messageflow.campaign == item.Origin && message.messageobject.listobjects == messageflow.message ? item.MessageText : message.messageobject.listobjects.ToString();
                                                 break;
                                         }
-                                        Console.WriteLine("teste: " + modelmessageFlow);
+                                        Console.WriteLine("teste: " + pendingText);
                                         if (modelMediasFlow != null)
                                         {
                                             var base64 = getFullBase64(modelMediasFlow);
-                                            var legenda = modelMediasFlow.legenda ? modelmessageFlow : "";
-                                            if (legenda == "" && !string.IsNullOrEmpty(modelmessageFlow))
+                                            var legenda = modelMediasFlow.legenda ? pendingText : "";
+                                            if (legenda == "" && !string.IsNullOrEmpty(pendingText))
                                             {
                                                 await Task.Delay(delaymessage);
-                                                var resjpr = await SendMessage.Text(fullNumber, modelmessageFlow);
-                                                if (resjpr.Success)
+                                                var textResponse = await SendMessage.Text(fullNumber, pendingText);
+                                                if (textResponse.Success)
                                                 {
                                                     System.Console.WriteLine("Enviando com sucesso");
                                                 }
@@ -480,20 +480,20 @@ namespace APIFentaVia.Control.ApiNotification
                                             }
                                             await Task.Delay(2000);
                                             modelMediasFlow = null;
-                                            modelmessageFlow = "";
+                                            pendingText = "";
                                         }
                                         else
                                         {
                                             if (modelButtonsFlow != null)
                                             {
                                                 string buttonserialize = buttonsReturn(modelButtonsFlow);
-                                                javascriptResponse = await SendMessage.Botoes(fullNumber, modelmessageFlow, buttonserialize);
+                                                javascriptResponse = await SendMessage.Botoes(fullNumber, pendingText, buttonserialize);
                                                 modelButtonsFlow = null;
-                                                modelmessageFlow = "";
+                                                pendingText = "";
                                             }
                                             else
                                             {
-                                                if ((!string.IsNullOrEmpty(modelmessageFlow) && index == messageflow.messages.Count - 1) || (index < messageflow.messages.Count - 1 && !messageflow.messages[index + 1].messageobject.nameobject.Equals("ButtonForm")))
+                                                if ((!string.IsNullOrEmpty(pendingText) && index == messageflow.messages.Count - 1) || (index < messageflow.messages.Count - 1 && !messageflow.messages[index + 1].messageobject.nameobject.Equals("ButtonForm")))
                                                 {
                                                     bool modelmedia_legenda = false;
                                                     if (messageflow.messages.Count - 1 > index)
@@ -508,8 +508,8 @@ namespace APIFentaVia.Control.ApiNotification
                                                         await Task.Delay(500);
                                                         System.Console.WriteLine("Delay:" + delaymessage.ToString());
                                                         await Task.Delay(delaymessage);
-                                                        javascriptResponse = await SendMessage.Text(fullNumber, modelmessageFlow);
-                                                        modelmessageFlow = "";
+                                                        javascriptResponse = await SendMessage.Text(fullNumber, pendingText);
+                                                        pendingText = "";
                                                     }
                                                 }
                                             }
@@ -529,7 +529,7 @@ namespace APIFentaVia.Control.ApiNotification
                                     }
                                     modelButtonsFlow = null;
                                     modelMediasFlow = null;
-                                    modelmessageFlow = null;
+                                    pendingText = null;
                                     javascriptResponse = null;
                                 }
                             }
@@ -596,26 +596,26 @@ namespace APIFentaVia.Control.ApiNotification
             }
         }
 
-        public string formatMessage(string message, string number, string name, string modelMessagesFlow)
+        public string formatMessage(string message, string number, string name, string template)
         {
-            string[] var = new string[] { "[Nome]", "[Mensagem]", "[Numero]" };
-            for (int i = 0; i < var.Length; i++)
+            string[] placeholders = new string[] { "[Nome]", "[Mensagem]", "[Numero]" };
+            for (int i = 0; i < placeholders.Length; i++)
             {
-                string varUsed = var[i];
-                switch (varUsed)
+                string placeholder = placeholders[i];
+                switch (placeholder)
                 {
                     case "[Nome]":
-                        modelMessagesFlow = modelMessagesFlow.Replace(varUsed, name);
+                        template = template.Replace(placeholder, name);
                         break;
                     case "[Mensagem]":
-                        modelMessagesFlow = modelMessagesFlow.Replace(varUsed, message);
+                        template = template.Replace(placeholder, message);
                         break;
                     case "[Numero]":
-                        modelMessagesFlow = modelMessagesFlow.Replace(varUsed, number);
+                        template = template.Replace(placeholder, number);
                         break;
                 }
             }
-            return modelMessagesFlow;
+            return template;
         }
 
         public string buttonsReturn(ModelButtonsFlow item)
