@@ -104,13 +104,11 @@ namespace APIFentaVia.Control.ApiNotification
                                         }
                                     }
 
-                                    var messageText = message;
-
                                     Message messageToSend = new Message();
                                     messageToSend.CapturedVia = dt.type;
                                     messageToSend.Date = DateTime.Now;
                                     messageToSend.idData = dt.id.ToString();
-                                    messageToSend.MessageText = messageText;
+                                    messageToSend.MessageText = message;
 
                                     string numberPrefix = String.Empty;
                                     string localNumber = String.Empty;
@@ -653,7 +651,7 @@ namespace APIFentaVia.Control.ApiNotification
                             {
                                 id = i.ToString(),
                                 reply = "",
-                                text = buttonsreturn[i].ToString()
+                                text = buttonsreturn[i]
                             });
                         }
                     }
@@ -671,9 +669,7 @@ namespace APIFentaVia.Control.ApiNotification
         {
             var mime = ClsMediaTypes.GetMimeType(modelMediasFlow.Extension);
             var fileBytes = System.IO.File.ReadAllBytes(modelMediasFlow.File);
-            var getBase64 = System.Convert.ToBase64String(fileBytes);
-            var fullBase64 = "data:" + mime + ";base64," + getBase64;
-            return fullBase64;
+            return "data:" + mime + ";base64," + System.Convert.ToBase64String(fileBytes);
         }
     }
 
