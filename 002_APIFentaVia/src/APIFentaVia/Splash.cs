@@ -86,11 +86,9 @@ namespace APIFentaVia
             // Read the contents of the file
             string jsonContent = File.ReadAllText(_configFile);
 
-            // Deserialize the JSON to the specified object
-            ConstantsStyle Style = JsonConvert.DeserializeObject<ConstantsStyle>(jsonContent);
-
-            // Returned as object, so callers must cast it back to ConstantsStyle.
-            return Style;
+            // Deserialize the JSON to the specified object. Returned as object, so callers must
+            // cast it back to ConstantsStyle.
+            return JsonConvert.DeserializeObject<ConstantsStyle>(jsonContent);
         }
         private void timerSplash_Tick(object sender, EventArgs e)
         {

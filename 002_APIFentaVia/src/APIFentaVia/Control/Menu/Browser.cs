@@ -88,14 +88,12 @@ namespace APIFentaVia.Control.Menu
         public void GetModulesWPPConnect()
         {
             using var client = new WebClient();
-            string moduleInCloud = client.DownloadString(ConstantsConfigs.settings.ModulesUrl + "wppconnect-wa.js");
-            ConstantsBrowser.moduleWPP = moduleInCloud;
+            ConstantsBrowser.moduleWPP = client.DownloadString(ConstantsConfigs.settings.ModulesUrl + "wppconnect-wa.js");
         }
         public void GetWAPIConnect()
         {
             using var client = new WebClient();
-            string moduleInCloud = client.DownloadString(ConstantsConfigs.settings.ModulesUrl + "default_wapi.js");
-            ConstantsBrowser.moduleWAPI = moduleInCloud;
+            ConstantsBrowser.moduleWAPI = client.DownloadString(ConstantsConfigs.settings.ModulesUrl + "default_wapi.js");
         }
 
         private void Browser_Load(object sender, EventArgs e)
