@@ -173,11 +173,11 @@ namespace APIFentaVia.View
             {
                 if (dgvInternalVariables.Rows.Count > 0)
                 {
-                    int countInterteanl = dgvInternalVariables.Rows.Count - 1;
-                    if (!string.IsNullOrEmpty(dgvInternalVariables.Rows[countInterteanl].Cells[0].Value.ToString()) && !string.IsNullOrWhiteSpace(dgvInternalVariables.Rows[countInterteanl].Cells[0].Value.ToString()))
+                    int lastRow = dgvInternalVariables.Rows.Count - 1;
+                    if (!string.IsNullOrEmpty(dgvInternalVariables.Rows[lastRow].Cells[0].Value.ToString()) && !string.IsNullOrWhiteSpace(dgvInternalVariables.Rows[lastRow].Cells[0].Value.ToString()))
                     {
                         dgvInternalVariables.Rows.Add(new object[] { "" });
-                        dgvInternalVariables.CurrentCell = dgvInternalVariables.Rows[countInterteanl + 1].Cells[0];
+                        dgvInternalVariables.CurrentCell = dgvInternalVariables.Rows[lastRow + 1].Cells[0];
                         dgvInternalVariables.Focus();
                         dgvInternalVariables.BeginEdit(true);
                         // Add makes the commit in dgvInternalVariables_CellValueChanged create a
@@ -280,11 +280,11 @@ namespace APIFentaVia.View
             {
                 if (dgvPossibleVariables.Rows.Count > 0)
                 {
-                    int countpossibleVariables = dgvPossibleVariables.Rows.Count - 1;
-                    if (!string.IsNullOrEmpty(dgvPossibleVariables.Rows[countpossibleVariables].Cells[0].Value.ToString()) && !string.IsNullOrWhiteSpace(dgvPossibleVariables.Rows[countpossibleVariables].Cells[0].Value.ToString()))
+                    int lastRow = dgvPossibleVariables.Rows.Count - 1;
+                    if (!string.IsNullOrEmpty(dgvPossibleVariables.Rows[lastRow].Cells[0].Value.ToString()) && !string.IsNullOrWhiteSpace(dgvPossibleVariables.Rows[lastRow].Cells[0].Value.ToString()))
                     {
                         dgvPossibleVariables.Rows.Add(new object[] { "" });
-                        dgvPossibleVariables.CurrentCell = dgvPossibleVariables.Rows[countpossibleVariables + 1].Cells[0];
+                        dgvPossibleVariables.CurrentCell = dgvPossibleVariables.Rows[lastRow + 1].Cells[0];
                         dgvPossibleVariables.Focus();
                         dgvPossibleVariables.BeginEdit(true);
                         this.isUpdateExternalVariable = VariableEnum.Show;
