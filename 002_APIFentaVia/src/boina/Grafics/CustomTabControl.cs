@@ -24,7 +24,7 @@ namespace boina.Grafics
                 rc.Right += 7;
 
                 //Top operations
-                rc.Top -= (2);
+                rc.Top -= 2;
 
                 //Bottom operations
                 rc.Bottom += 7;                  
