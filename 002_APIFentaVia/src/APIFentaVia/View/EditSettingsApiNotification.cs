@@ -436,8 +436,8 @@ namespace APIFentaVia.View
                     TabPage tab = tabControler.TabPages[saveindice];
                     // Both lookups go by control Name, so the tab's control must be named
                     // "TabControlFlow" and its panel "flowmedias".
-                    TabControlFlow TabControlFlow = (TabControlFlow)tab.Controls["TabControlFlow"];
-                    FlowLayoutPanel TabFlow = (FlowLayoutPanel)TabControlFlow.Controls["flowmedias"];
+                    TabControlFlow tabControlFlow = (TabControlFlow)tab.Controls["TabControlFlow"];
+                    FlowLayoutPanel TabFlow = (FlowLayoutPanel)tabControlFlow.Controls["flowmedias"];
                     if (TabFlow != null)
                     {
                         List<ButtonForm> lbutton = TabFlow.Controls.OfType<ButtonForm>().ToList().FindAll(item => item.ModelButtons != null && !item.ModelButtons.Action.Equals("RESPOSTA") && (!(!string.IsNullOrEmpty(item.ModelButtons.Button1) && !string.IsNullOrEmpty(item.ModelButtons.Button2)) || string.IsNullOrEmpty(item.ModelButtons.Button3)));
@@ -520,9 +520,9 @@ namespace APIFentaVia.View
                                     // Campaign fields are filled only when a campaign is chosen.
                                     // With several messages in one tab, the last one's variable
                                     // and text remain in messageModel.
-                                    if (TabControlFlow.campanhasIndice > -1)
+                                    if (tabControlFlow.campanhasIndice > -1)
                                     {
-                                        messageModel.campaign = TabControlFlow.campanhasName;
+                                        messageModel.campaign = tabControlFlow.campanhasName;
                                         messageModel.tag = "";
                                         messageModel.variable = lb[indexmessage].MyVariable;
                                         messageModel.message = lb[indexmessage].TextMessage;
@@ -552,7 +552,7 @@ namespace APIFentaVia.View
                             Constants.ConstantsConfigs.settings.messageModels = Constants.ConstantsApiNotification.messagesModel;
                             // Each call overwrites this, so only the campaign index of the last
                             // saved tab remains.
-                            Constants.ConstantsConfigs.settings.selectcampaigns = TabControlFlow.campanhasIndice;
+                            Constants.ConstantsConfigs.settings.selectcampaigns = tabControlFlow.campanhasIndice;
                             // -1 means no project row was selected, and loadProjects then selects
                             // row 0.
                             Constants.ConstantsConfigs.settings.selectproject = dataGridProjets.SelectedRows.Count > 0 ? dataGridProjets.SelectedRows[0].Index : -1;
