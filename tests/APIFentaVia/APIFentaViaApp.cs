@@ -12,7 +12,7 @@ namespace Tests
     /// too, ModulesUrl points at it), empty settings and shared lists, and a temporary working
     /// directory for StyleConfig.json. Restores all of it when disposed.
     /// </summary>
-    public sealed class App002 : IDisposable
+    public sealed class APIFentaViaApp : IDisposable
     {
         public ApiStandIn Api { get; } = new ApiStandIn();
         public string Dir { get; } = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
@@ -24,7 +24,7 @@ namespace Tests
         /// <summary>Starts the program as Program does: the splash builds every frame.</summary>
         public APIFentaVia.Splash Start() => splash = new APIFentaVia.Splash();
 
-        public App002()
+        public APIFentaViaApp()
         {
             Directory.CreateDirectory(Dir);
             Environment.CurrentDirectory = Dir;

@@ -28,7 +28,7 @@ namespace Tests
         [Fact]
         public void Splash_builds_the_frames_applies_the_saved_theme_and_shows_Main_with_ApiConnect()
         {
-            using (var app = new App002())
+            using (var app = new APIFentaViaApp())
             {
                 File.WriteAllText("StyleConfig.json", JsonConvert.SerializeObject(Style));
                 Ui.Run(async () =>
@@ -43,7 +43,7 @@ namespace Tests
 
                     await Ui.Until(() => main.Visible && !splash.Visible);
                     Assert.Equal(0, main.panelMain.Controls.GetChildIndex(ConstantsFrames.ApiConnect));
-                    App002.Click(main.menubtnsettings);
+                    APIFentaViaApp.Click(main.menubtnsettings);
                     Assert.Equal(0, main.panelMain.Controls.GetChildIndex(ConstantsFrames.Settings));
                     Assert.Equal(Style.CorPrincipal.ToArgb(), main.menubtnapi.BackColor.ToArgb());
                 });
@@ -53,7 +53,7 @@ namespace Tests
         [Fact]
         public void Customization_saves_StyleConfig_and_repaints_Main()
         {
-            using (var app = new App002())
+            using (var app = new APIFentaViaApp())
             {
                 Ui.Run(async () =>
                 {
@@ -63,7 +63,7 @@ namespace Tests
                     customization.ProgramName.Text = Style.ProgramName;
                     customization.CorPrincipal = Style.CorPrincipal;
                     customization.LetraPrincipal = Style.LetraPrincipal;
-                    App002.Click(customization.BtnSalvar);
+                    APIFentaViaApp.Click(customization.BtnSalvar);
 
                     Assert.Equal("NOTIFICA", ConstantsFrames.Main.LblProgramName.Text);
                     Assert.Equal(Style.CorPrincipal.ToArgb(), ConstantsFrames.Main.panelMain.BackColor.ToArgb());
@@ -80,7 +80,7 @@ namespace Tests
         [Fact]
         public void The_browser_frame_injects_the_modules_once_the_page_is_logged_in()
         {
-            using (var app = new App002())
+            using (var app = new APIFentaViaApp())
             {
                 Ui.Run(async () =>
                 {
@@ -98,7 +98,7 @@ namespace Tests
         [Fact]
         public void The_program_starts_when_the_modules_cannot_be_downloaded()
         {
-            using (var app = new App002())
+            using (var app = new APIFentaViaApp())
             {
                 APIFentaVia.Properties.Settings.Default["ModulesUrl"] = app.Api.Url + "ausente/";
                 Ui.Run(() =>

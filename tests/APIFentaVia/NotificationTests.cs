@@ -39,7 +39,7 @@ namespace Tests
         [Fact]
         public void The_editor_lists_projects_keeps_the_default_variables_and_saves_flows_that_reload_the_same()
         {
-            using (var app = new App002())
+            using (var app = new APIFentaViaApp())
             {
                 Ui.Run(async () =>
                 {
@@ -47,7 +47,7 @@ namespace Tests
                     await Ui.Until(() => editor.dataGridProjets.Rows.Count == 1);
                     Assert.Equal("Loja Exemplo", editor.dataGridProjets.Rows[0].Cells[0].Value);
                     editor.dataGridProjets.Rows.Clear();
-                    App002.Click(editor.updateProjects);
+                    APIFentaViaApp.Click(editor.updateProjects);
                     await Ui.Until(() => editor.dataGridProjets.Rows.Count == 1);
                     editor.Show();
 
@@ -55,7 +55,7 @@ namespace Tests
                     editor.dgvInternalVariables.ClearSelection();
                     editor.dgvInternalVariables.Rows[0].Selected = true;
                     Assert.True(editor.checkDefaultInternalVariables());
-                    App002.Click(editor.pcBoxMaisPoss);
+                    APIFentaViaApp.Click(editor.pcBoxMaisPoss);
                     editor.dgvPossibleVariables.EditingControl.Text = "nome";
                     editor.dgvPossibleVariables.EndEdit();
                     Assert.Equal(new[] { "nome" }, Settings.Default.variables[0].PossibleVariables);
@@ -63,23 +63,23 @@ namespace Tests
                     // Refusals warn with a message box; it is closed as it opens, so the test does not wait on it.
                     var warnings = new List<string>();
                     var closer = Ui.CloseMessageBoxes(warnings);
-                    App002.Click(editor.addTabMessage);
+                    APIFentaViaApp.Click(editor.addTabMessage);
                     var flow1 = (TabControlFlow)editor.tabControler.TabPages[0].Controls["TabControlFlow"];
                     await Ui.Until(() => flow1.cbCampanhas.Items.Count == 3);
                     flow1.cbCampanhas.SelectedIndex = 1;
-                    App002.Click(flow1.messageAdd);
+                    APIFentaViaApp.Click(flow1.messageAdd);
                     ((MessageForm)flow1.flowmedias.Controls[0]).TextMessage = "Olá [Nome]";
-                    App002.Click(editor.addTabMessage);
+                    APIFentaViaApp.Click(editor.addTabMessage);
                     var flow2 = (TabControlFlow)editor.tabControler.TabPages[1].Controls["TabControlFlow"];
-                    App002.Click(flow2.mediaAdd);
+                    APIFentaViaApp.Click(flow2.mediaAdd);
                     var media = (MediaForm)flow2.flowmedias.Controls[0];
-                    App002.Click(editor.savesettings);
+                    APIFentaViaApp.Click(editor.savesettings);
                     Assert.Equal(new[] { "Aviso" }, warnings);
                     // A refused save leaves the saved list as it was, one model a tab.
                     Assert.Equal(2, Settings.Default.messageModels.Count);
                     media.MediaFile = new ModelMediasFlow { Name = "boleto.pdf", File = Path.Combine(app.Dir, "boleto.pdf"), Extension = ".pdf" };
                     media.Delay = 1000;
-                    App002.Click(editor.savesettings);
+                    APIFentaViaApp.Click(editor.savesettings);
 
                     var saved = Settings.Default.messageModels;
                     Assert.Equal(2, saved.Count);
@@ -98,16 +98,16 @@ namespace Tests
                     Assert.Equal("Boas-vindas", reloaded1.cbCampanhas.SelectedItem);
                     Assert.Equal("Olá [Nome]", ((MessageForm)reloaded1.flowmedias.Controls[0]).TextMessage);
                     // A step removal, refused (a media right of the message) or not, saves each tab once and keeps the editor open.
-                    App002.Click(reloaded1.mediaAdd);
+                    APIFentaViaApp.Click(reloaded1.mediaAdd);
                     var media1 = (MediaForm)reloaded1.flowmedias.Controls[1];
                     media1.MediaFile = media.MediaFile;
-                    App002.Click(((MessageForm)reloaded1.flowmedias.Controls[0]).btnRemove);
+                    APIFentaViaApp.Click(((MessageForm)reloaded1.flowmedias.Controls[0]).btnRemove);
                     Assert.Equal(new[] { 2, 1 }, Settings.Default.messageModels.Select(m => m.messages.Count));
-                    App002.Click(media1.btnRemove);
+                    APIFentaViaApp.Click(media1.btnRemove);
                     Assert.Equal(new[] { 1, 1 }, Settings.Default.messageModels.Select(m => m.messages.Count));
                     // So does a removal while another tab is refused.
-                    App002.Click(((TabControlFlow)again.tabControler.TabPages[1].Controls["TabControlFlow"]).messageAdd);
-                    App002.Click(((MessageForm)reloaded1.flowmedias.Controls[0]).btnRemove);
+                    APIFentaViaApp.Click(((TabControlFlow)again.tabControler.TabPages[1].Controls["TabControlFlow"]).messageAdd);
+                    APIFentaViaApp.Click(((MessageForm)reloaded1.flowmedias.Controls[0]).btnRemove);
                     Assert.Equal(new[] { 1, 1 }, Settings.Default.messageModels.Select(m => m.messages.Count));
                     Assert.True(again.Visible);
                     again.Close();
@@ -119,7 +119,7 @@ namespace Tests
         [Fact]
         public void The_editor_opened_before_the_projects_arrive_keeps_the_saved_campaigns()
         {
-            using (new App002())
+            using (new APIFentaViaApp())
             {
                 Ui.Run(async () =>
                 {
@@ -137,7 +137,7 @@ namespace Tests
         [Fact]
         public void The_sender_fills_the_template_sends_through_the_page_reports_to_the_API_and_logs()
         {
-            using (var app = new App002())
+            using (var app = new APIFentaViaApp())
             {
                 Ui.Run(async () =>
                 {
@@ -171,7 +171,7 @@ namespace Tests
                         messages = { new ModelSerializeMessages { messageobject = new ObjectValue { nameobject = "MessageForm", listobjects = "Pague [Nome]" } } }
                     });
                     await InjectJavaScript.injectScript("window.sent = []; WAPI.checkNumberStatus = function () { return Promise.resolve({ numberExists: true }); };");
-                    App002.Click(apiConnect.sendBtnPendentes);
+                    APIFentaViaApp.Click(apiConnect.sendBtnPendentes);
                     await Ui.Until(() => apiConnect.label1.Text == "ENVIADOS: 2");
                     Assert.Equal(new object[] { "55021912345678@c.us Olá Joao Souza", "55021912345678@c.us Pague [Nome]" }, (object[])(await InjectJavaScript.injectScript("window.sent")).Result);
                 });
@@ -181,7 +181,7 @@ namespace Tests
         [Fact]
         public void Without_onlyBr_the_number_is_DDD_and_number_less_one_leading_zero()
         {
-            using (new App002())
+            using (new APIFentaViaApp())
             {
                 Ui.Run(async () =>
                 {
@@ -216,7 +216,7 @@ namespace Tests
         [Fact]
         public void The_log_comes_back_from_settings_exports_to_CSV_and_loses_removed_rows()
         {
-            using (var app = new App002())
+            using (var app = new APIFentaViaApp())
             {
                 Ui.Run(() =>
                 {
@@ -236,7 +236,7 @@ namespace Tests
 
                     apiConnect.dgvLogs.ClearSelection();
                     apiConnect.dgvLogs.Rows[0].Selected = true;
-                    App002.Click(apiConnect.btnRmSeleted);
+                    APIFentaViaApp.Click(apiConnect.btnRmSeleted);
                     Assert.Equal("c", apiConnect.dgvLogs.Rows.Cast<DataGridViewRow>().Single().Cells[1].Value);
                     Assert.Equal("c", Settings.Default.messagesLogs.Single().MessageText);
                 });
