@@ -150,7 +150,7 @@ namespace Tests
                     Configure();
                     ConstantsApiNotification.onlyBr = true;
                     var apiConnect = ConstantsFrames.ApiConnect;
-                    apiConnect.timerSender.Interval = 100;
+                    apiConnect.timerSender.Interval = 1000; // verifyVariables is not awaited, so a shorter round could start a second fetch before the first ends
                     apiConnect.timerSender.Enabled = true;
 
                     await Ui.Until(() => apiConnect.dgvLogs.Rows.Count == 2);
