@@ -658,13 +658,21 @@ namespace APIFentaVia.View
 
         private void savesettings_Click(object sender, EventArgs e)
         {
+            saveAllFlows(true);
+        }
+
+        /// <summary>
+        /// Saves every tab from the first, as SALVAR and a step removal do.
+        /// </summary>
+        public void saveAllFlows(bool close)
+        {
             // saveFlowlist appends one model per tab, so the list is emptied first. Otherwise
             // every save would duplicate each tab. A refused tab ends the chain early, and the
             // list, which is also the settings' list, gets back what it held.
             var models = Constants.ConstantsApiNotification.messagesModel.ToList();
             Constants.ConstantsApiNotification.messagesModel.Clear();
             saveindice = 0;
-            saveFlowlist(true);
+            saveFlowlist(close);
             if (Constants.ConstantsApiNotification.messagesModel.Count < tabControler.TabPages.Count)
             {
                 Constants.ConstantsApiNotification.messagesModel.Clear();

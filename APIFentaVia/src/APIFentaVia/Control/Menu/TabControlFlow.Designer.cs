@@ -179,16 +179,7 @@ namespace APIFentaVia.Control.Menu
                 flowmedias.Controls.Remove(control);
             }
 
-            var models = ConstantsApiNotification.messagesModel.ToList();
-            ConstantsApiNotification.messagesModel.Clear();
-            ConstantsFrames.EditSettingsApiNotification.saveindice = 0;
-            ConstantsFrames.EditSettingsApiNotification.saveFlowlist(false);
-            // A refused tab ends the save early: the list gets back what it held.
-            if (ConstantsApiNotification.messagesModel.Count < ConstantsFrames.EditSettingsApiNotification.tabControler.TabPages.Count)
-            {
-                ConstantsApiNotification.messagesModel.Clear();
-                ConstantsApiNotification.messagesModel.AddRange(models);
-            }
+            ConstantsFrames.EditSettingsApiNotification.saveAllFlows(false);
         }
 
         private async void updateCampanhs_Click(object sender, EventArgs e)
